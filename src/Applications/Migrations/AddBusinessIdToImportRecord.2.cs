@@ -1,0 +1,9 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace Applications.Migrations
+{
+    public partial class AddBusinessIdToImportRecord : Migration
+    {
+       
+    }
+}

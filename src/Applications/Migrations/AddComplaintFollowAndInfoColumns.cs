@@ -1,0 +1,13 @@
+namespace Applications.Migrations
+{
+    using Microsoft.EntityFrameworkCore;
+    using Microsoft.EntityFrameworkCore.Infrastructure;
+    using Microsoft.EntityFrameworkCore.Migrations;
+    using RALNOZA.Internal.Service.Db;
+
+    [DbContext(typeof(OMDbContext))]
+    [Migration("20211028023730_wq_1635388639")]
+    public partial class AddComplaintFollowAndInfoColumns : Migration
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Applications.Migrations
+{
+    using Microsoft.EntityFrameworkCore.Migrations;
+
+    public partial class AddComplaintInfoEmployeeName : Migration
+    {
+    }
+}

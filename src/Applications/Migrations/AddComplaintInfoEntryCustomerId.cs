@@ -1,0 +1,26 @@
+using System;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace Applications.Migrations
+{
+    /// <summary>
+    /// Binds this migration to OMDbContext, so EF Core applies it only when migrating that
+    /// context's database.
+    /// </summary>
+    [Microsoft.EntityFrameworkCore.Infrastructure.DbContext(typeof(RALNOZA.Internal.Service.Db.OMDbContext))]
+    [Microsoft.EntityFrameworkCore.Migrations.Migration("20210925072711_wq_1632554822")]
+    public class AddComplaintInfoEntryCustomerId : Microsoft.EntityFrameworkCore.Migrations.Migration
+    {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // Nullable so existing Complaint rows need no value; they keep NULL until an entry
+            // customer is recorded.
+            migrationBuilder.AddColumn<Guid>(
+                name: "ComplaintInfo_EntryCustomerId",
+                table: "Complaint",
+                type: "uniqueidentifier",
+                nullable: true);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace Applications.Migrations;
+
+public partial class AddCustomerIdToUserSignUp : Migration
+{
+}

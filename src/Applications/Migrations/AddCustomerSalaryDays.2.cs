@@ -1,0 +1,8 @@
+#nullable disable
+using Microsoft.EntityFrameworkCore.Migrations;
+namespace Applications.Migrations
+{
+	public partial class AddCustomerSalaryDays : Migration
+	{
+	}
+}

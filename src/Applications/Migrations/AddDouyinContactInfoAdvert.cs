@@ -1,0 +1,20 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using RALNOZA.Internal.Service.Db;
+
+namespace Applications.Migrations
+{
+    [DbContext(typeof(OMDbContext))]
+    [Migration("20211015024759_1634266015690")]
+    public partial class AddDouyinContactInfoAdvert : Migration
+    {
+        /// <summary>
+        /// EF Core creates migrations through a public parameterless constructor, so keep it
+        /// public.
+        /// </summary>
+        public AddDouyinContactInfoAdvert()
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using RALNOZA.Internal.Service.Db;
+
+namespace Applications.Migrations
+{
+    [DbContext(typeof(OMDbContext))]
+    [Migration("20210731023800_1627699072")]
+    public partial class AddEmployeeCollectStatus : Migration
+    {
+        /// <summary>
+        /// EF Core orders migrations by the Migration attribute id, not this constructor.
+        /// </summary>
+        public AddEmployeeCollectStatus()
+        { }
+    }
+}

@@ -1,0 +1,11 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore;
+using RALNOZA.Internal.Service.Db;
+
+namespace Applications.Migrations
+{
+    public partial class AddOrderColumns: Migration
+    {
+    }
+}

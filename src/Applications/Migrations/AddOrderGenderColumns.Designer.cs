@@ -1,0 +1,13 @@
+using RALNOZA.Internal.Service.Db;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+
+namespace Applications.Migrations
+{
+    public partial class AddOrderGenderColumns : Migration
+    {
+
+    }
+}

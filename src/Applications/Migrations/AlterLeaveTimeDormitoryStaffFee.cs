@@ -1,0 +1,16 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace Applications.Migrations
+{
+    public partial class AlterLeaveTimeDormitoryStaffFee : Migration
+    {
+        /// <summary>
+        /// EF Core tooling creates migrations through a public parameterless constructor.
+        /// </summary>
+        public AlterLeaveTimeDormitoryStaffFee()
+        {
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using RALNOZA.Internal.Service.Db;
+
+namespace Applications.Migrations
+{
+    public partial class CreateAccommodationTables : Migration
+    {
+        /// <summary>
+        /// Rolling back deletes all five tables and every row in them.
+        /// </summary>
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            // SQL Server will not drop a table that a foreign key still references, so drop order
+            // matters.
+            migrationBuilder.DropTable(
+                name: "Accommodation");
+
+            migrationBuilder.DropTable(
+                name: "Bed");
+
+            migrationBuilder.DropTable(
+                name: "Building");
+
+            migrationBuilder.DropTable(
+                name: "Dorm");
+
+            migrationBuilder.DropTable(
+                name: "Room");
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+
+namespace Applications.Migrations
+{
+    public partial class CreateEntityTables : Migration
+    {
+
+    }
+}

@@ -1,0 +1,18 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using RALNOZA.Internal.Service.Db;
+
+namespace Applications.Migrations
+{
+    [DbContext(typeof(OMDbContext))]
+    [Migration("20210825021411_1629709916625C")]
+    public partial class CreateInitialSchema : Migration
+    {
+        /// <summary>
+        /// EF Core instantiates migrations by reflection, so keep this constructor parameterless.
+        /// </summary>
+        public CreateInitialSchema()
+        {
+        }
+    }
+}

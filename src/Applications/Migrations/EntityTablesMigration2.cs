@@ -1,0 +1,16 @@
+#nullable disable
+
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace Applications.Migrations
+{
+    public partial class EntityTablesMigration2 : Migration
+    {
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            // Rolling back deletes the Signing table along with every record in it.
+            migrationBuilder.DropTable(
+                name: "Signing");
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Migrations.Operations;
+using RALNOZA.Internal.Service.Db;
+
+namespace Applications.Migrations
+{
+    public partial class Init : Migration { }
+}

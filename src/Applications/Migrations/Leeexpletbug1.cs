@@ -1,0 +1,14 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using RALNOZA.Internal.Service;
+
+#nullable disable
+
+namespace Applications.Migrations
+{
+    /// <summary>
+    /// Leeexpletbug数据库更新
+    /// </summary>
+    public partial class Leeexpletbug1 : Migration
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace Applications.Migrations
+{
+    public partial class MakeCustomerUserIdNullable : Migration
+    {
+    }
+}

@@ -1,0 +1,6 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace Applications.Migrations;
+
+public partial class OmDbContextMigration : Migration {
+}

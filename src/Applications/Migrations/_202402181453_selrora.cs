@@ -1,0 +1,15 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using RALNOZA.Internal.Service.Db;
+
+#nullable disable
+
+namespace Applications.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(OMDbContext))]
+    [Migration("20240218065444_202402181453_selrora")]
+    public partial class _202402181453_selrora : Migration
+    {
+    }
+}

@@ -1,0 +1,7 @@
+#nullable disable
+
+namespace Applications.Migrations {
+    public partial class _20240819134101 {
+       
+    }
+}

@@ -1,0 +1,16 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace Applications.Migrations
+{
+    public partial class _20241009110301_selrora : Migration
+    {
+        /// <summary>
+        /// EF Core creates migrations by reflection, so this must stay parameterless.
+        /// </summary>
+        public _20241009110301_selrora()
+        {
+        }
+    }
+}

@@ -1,0 +1,8 @@
+#pragma warning disable 219
+#pragma warning restore 219
+namespace Applications.Migrations;
+
+public partial class _20241024182201_brcue : Microsoft.EntityFrameworkCore.Migrations.Migration {
+#pragma warning disable 219
+#pragma warning restore 219
+}

@@ -1,0 +1,15 @@
+using RALNOZA.Internal.Service.Db;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace Applications.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(OMDbContext))]
+    [Migration("20241106070620_20241106144501_selrora")]
+    public partial class _20241106144501_selrora : Migration
+    {
+    }
+}

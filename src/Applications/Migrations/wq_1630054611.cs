@@ -1,0 +1,7 @@
+namespace Applications.Migrations {
+    using Microsoft.EntityFrameworkCore.Migrations;
+
+    /// <inheritdoc />
+    public partial class wq_1630054611 : Migration {
+    }
+}

@@ -1,0 +1,8 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace Applications.Migrations
+{
+    public partial class wq_1637743999 : Migration
+    {
+    }
+}

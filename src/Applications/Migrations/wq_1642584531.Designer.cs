@@ -1,0 +1,14 @@
+namespace Applications.Migrations
+{
+    using Microsoft.EntityFrameworkCore.Migrations;
+
+    public partial class wq_1642584531 : Migration
+    {
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropTable("ContractLogs");
+            migrationBuilder.DropTable("ContractPlatform");
+        }
+    }
+
+}

@@ -1,0 +1,24 @@
+using System.ComponentModel;
+
+namespace RALNOZA.Internal.Model.Dto;
+
+public class EntryNoticeExport
+{
+    [DisplayName("企业名称")]
+    public string CustomerName { get; set; }
+
+    [DisplayName("入职须知")]
+    public string Notice { get; set; }
+
+    [DisplayName("状态")]
+    public string Status { get; set; }
+
+    [DisplayName("创建人")]
+    public string CreatorName { get; set; }
+
+    /// <summary>
+    /// Kept as DateTime, so the cell's date format is left to the spreadsheet writer.
+    /// </summary>
+    [DisplayName("创建时间")]
+    public DateTime CreationTime { get; set; }
+}

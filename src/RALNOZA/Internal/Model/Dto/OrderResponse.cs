@@ -1,0 +1,43 @@
+using RALNOZA.Base.Client;
+using RALNOZA.Utils;
+
+namespace RALNOZA.Internal.Model.Dto;
+
+/// <summary>
+/// Prices are carried as preformatted strings.
+/// </summary>
+public class OrderResponse: AlFullAuditedEntity,IUsers
+{
+    public Guid Id { get; set; }
+
+    public  string Name { get; set; }
+
+    public string RecruitmentDate { get; set; }
+
+    public string InterviewDate { get; set; }
+
+    public int TransportQty { get; set; }
+
+    public int SignUpQty { get; set; }
+
+    public string SignPrice { get; set; }
+    public string StaffPrice { get; set; }
+    public bool IsTop { get; set; }
+    public long? TopTime { get; set; }
+
+    /// <summary>
+    /// 订单发布的创建时间
+    /// </summary>
+    public string CreationDate { get; set; }
+
+    public OrderStatus OrderStatus { get; set; }
+
+    
+    /// <summary>
+    /// UserId identifies the publisher. UserName resolves only through the loaded User object.
+    /// </summary>
+    public Guid? UserId { get; set; }
+
+    public string UserName => User?.Surname;
+    public UsersDto User { get; set; }
+}

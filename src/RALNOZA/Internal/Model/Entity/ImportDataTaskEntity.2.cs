@@ -1,0 +1,29 @@
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+using Microsoft.EntityFrameworkCore;
+using RALNOZA.Utils;
+using System.ComponentModel.DataAnnotations;
+
+namespace RALNOZA.Internal.Model.Entity
+{
+    /// <summary>
+    /// One row per imported item; ImportId groups the rows of one import and Index keeps their
+    /// order.
+    /// </summary>
+    [Table("ImportDataTask")]
+    public class ImportDataTaskEntity : BaseEntity, IProviders
+    {
+        //ID
+        public Guid ImportId { get; set; }
+        //下标
+        public int Index { get; set; }
+        //数据
+        public string Data { get; set; }
+        //状态
+        public ImportStatus Status { get; set; }
+        //失败信息
+        public string FailedMsg { get; set; }
+        //服务商
+        public Guid ProvidersId { get; set; }
+    }
+}

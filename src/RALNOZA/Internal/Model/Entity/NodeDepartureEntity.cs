@@ -1,0 +1,22 @@
+using Newtonsoft.Json;
+using RALNOZA.Store.Client;
+using RALNOZA.Utils;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+
+namespace RALNOZA.Internal.Model.Entity
+{
+    [System.ComponentModel.DataAnnotations.Schema.Table("NodeDeparture")]
+    public class NodeDepartureEntity : AlProvidersEntity
+    {
+        /// <summary>
+        /// Explicit parameterless constructor; EF Core calls it when reading rows.
+        /// </summary>
+        public NodeDepartureEntity()
+        {
+        }
+
+        public NodeDepartureInfo NodeDepartureInfo { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using Newtonsoft.Json;
+using RALNOZA.Store.Client;
+using RALNOZA.Utils;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+
+namespace RALNOZA.Internal.Model.Entity
+{
+    [System.ComponentModel.DataAnnotations.Schema.Table("NodeInterview")]
+    public class NodeInterviewEntity : AlProvidersEntity
+    {
+        /// <summary>
+        /// Explicit parameterless constructor; EF Core calls it when reading rows.
+        /// </summary>
+        public NodeInterviewEntity()
+        {
+        }
+
+        public NodeInterviewInfo NodeInterviewInfo { get; set; }
+
+    }
+}

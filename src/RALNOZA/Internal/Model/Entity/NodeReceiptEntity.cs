@@ -1,0 +1,20 @@
+using Newtonsoft.Json;
+using RALNOZA.Store.Client;
+using RALNOZA.Utils;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+namespace RALNOZA.Internal.Model.Entity
+{
+    [System.ComponentModel.DataAnnotations.Schema.Table("NodeReceipt")]
+    public class NodeReceiptEntity: AlProvidersEntity
+    {
+        /// <summary>
+        /// Explicit parameterless constructor; EF Core calls it when reading rows.
+        /// </summary>
+        public NodeReceiptEntity()
+        {
+        }
+
+        public NodeReceiptInfo NodeReceiptInfo { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+using Newtonsoft.Json;
+using RALNOZA.Store.Client;
+using RALNOZA.Utils;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace RALNOZA.Internal.Model.Entity
+{
+    [System.ComponentModel.DataAnnotations.Schema.Table("NodeRegister")]
+    public class NodeRegisterEntity: AlProvidersEntity
+    {
+        /// <summary>
+        /// Explicit parameterless constructor; EF Core calls it when reading rows.
+        /// </summary>
+        public NodeRegisterEntity()
+        {
+        }
+
+        public NodeRegisterInfo NodeRegisterInfo { get; set; } 
+    }
+}

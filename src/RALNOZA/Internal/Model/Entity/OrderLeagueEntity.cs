@@ -1,0 +1,17 @@
+using RALNOZA.Utils;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+#nullable disable
+
+namespace RALNOZA.Internal.Model.Entity
+{
+    /// <summary>
+    /// Stored in the OrderLeague table. The alliance data lives in OrderLeagueInfo.
+    /// </summary>
+    [Table("OrderLeague")]
+    public class OrderLeagueEntity : AlProvidersEntity
+    {
+        public OrderLeagueInfo OrderLeagueInfo { get; set; }
+    }
+}
