@@ -10,5 +10,9 @@ namespace Applications.Migrations
     [Migration("20210814083240_Lee1.0.9-4")]
     public partial class Lee1094 : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

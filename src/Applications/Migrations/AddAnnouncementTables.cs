@@ -5,6 +5,11 @@ namespace Applications.Migrations
     /// <inheritdoc />
     public partial class AddAnnouncementTables : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {

@@ -10,7 +10,7 @@ namespace Applications.Migrations
     /// </summary>
     [DbContext(typeof(OMDbContext))]
     [Migration("20210722062625_1626935167")]
-    public class AddApproveNodeStatusAndBankCity : Migration
+    public partial class AddApproveNodeStatusAndBankCity : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {

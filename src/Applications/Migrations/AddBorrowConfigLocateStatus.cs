@@ -9,6 +9,11 @@ namespace Applications.Migrations
     [Migration("20211029011522_wq_1635470112")]
     public partial class AddBorrowConfigLocateStatus : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         /// <summary>
         /// Rollback re-adds the column as nullable, so existing BorrowConfig rows get NULL rather
         /// than a default locate status.

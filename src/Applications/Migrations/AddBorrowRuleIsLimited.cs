@@ -9,5 +9,9 @@ namespace Applications.Migrations
     [Migration("20211126080203_wq_1637913591")]
     public partial class AddBorrowRuleIsLimited : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

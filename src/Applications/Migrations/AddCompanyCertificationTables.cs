@@ -5,6 +5,11 @@ namespace Applications.Migrations
 {
     public partial class AddCompanyCertificationTables : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         /// <summary>
         /// Reverses this migration by dropping the four certification and signing tables and then
         /// the two Company columns; every row stored in them is lost.

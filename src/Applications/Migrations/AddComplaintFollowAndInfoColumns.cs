@@ -9,5 +9,9 @@ namespace Applications.Migrations
     [Migration("20211028023730_wq_1635388639")]
     public partial class AddComplaintFollowAndInfoColumns : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

@@ -10,6 +10,11 @@ namespace Applications.Migrations
     [Migration("20211028100144_wq_1635415284")]
     public partial class AddComplaintInfoColumns : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         /// <summary>
         /// Rolls back by re-adding the four complaint columns as nullable, so existing Complaint
         /// rows need no default value. Values held before the columns were dropped are not

@@ -10,5 +10,9 @@ namespace Applications.Migrations
     [Migration("20211028102537_wq_1635416727")]
     public partial class AddComplaintInfoColumns2 : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

@@ -10,5 +10,9 @@ namespace Applications.Migrations
     [Migration("20220214083159_migration-1644827453444-1")]
     public partial class AddCustomerAuditAndRemark:Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

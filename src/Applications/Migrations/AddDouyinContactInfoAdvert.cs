@@ -5,8 +5,6 @@ using RALNOZA.Internal.Service.Db;
 
 namespace Applications.Migrations
 {
-    [DbContext(typeof(OMDbContext))]
-    [Migration("20211015024759_1634266015690")]
     public partial class AddDouyinContactInfoAdvert : Migration
     {
         /// <summary>

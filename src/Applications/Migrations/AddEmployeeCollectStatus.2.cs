@@ -4,8 +4,6 @@ using RALNOZA.Internal.Service.Db;
 
 namespace Applications.Migrations
 {
-    [DbContext(typeof(OMDbContext))]
-    [Migration("20210731023800_1627699072")]
     public partial class AddEmployeeCollectStatus : Migration
     {
         /// <summary>

@@ -7,5 +7,8 @@ namespace Applications.Migrations {
     /// 自动生成的历史记录
     /// </summary>
     public partial class AddEmployeeInterviewDate : Migration {
+        protected override void Up(MigrationBuilder migrationBuilder) {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

@@ -7,5 +7,9 @@ namespace Applications.Migrations
     [Migration("20210828061046_wq_1630130930")]
     public partial class AddEntityTables2 : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

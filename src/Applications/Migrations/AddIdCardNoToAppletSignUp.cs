@@ -3,7 +3,6 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
-using RALNOZA.Internal.Model.Models.OutMigration;
 using RALNOZA.Internal.Service.Db;
 
 namespace Applications.Migrations

@@ -4,6 +4,11 @@ namespace Applications.Migrations
 
     public partial class AddNetSalaryAndBorrowTables : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         /// <summary>
         /// Reverts this migration; dropping these tables and the NetSalary column permanently
         /// deletes any data stored in them.

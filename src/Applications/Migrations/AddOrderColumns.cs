@@ -7,5 +7,9 @@ namespace Applications.Migrations
 {
     public partial class AddOrderColumns: Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

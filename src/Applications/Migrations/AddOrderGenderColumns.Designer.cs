@@ -8,6 +8,9 @@ namespace Applications.Migrations
 {
     public partial class AddOrderGenderColumns : Migration
     {
-
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

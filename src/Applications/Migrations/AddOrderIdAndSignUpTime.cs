@@ -9,5 +9,9 @@ namespace Applications.Migrations
 [Migration("20211111022158_user-1636597302000-1")]
     public partial class AddOrderIdAndSignUpTime : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

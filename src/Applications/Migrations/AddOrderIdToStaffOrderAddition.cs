@@ -9,5 +9,9 @@ namespace Applications.Migrations
     [Migration("20210706092003_1625563183")]
     public partial class AddOrderIdToStaffOrderAddition : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

@@ -10,5 +10,9 @@ namespace Applications.Migrations
     [Migration("20240524073809_20240524114701_dev")]
     public partial class AddPayTransferLog : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

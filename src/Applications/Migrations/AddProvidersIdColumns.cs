@@ -6,6 +6,11 @@ namespace Applications.Migrations
 {
     public partial class AddProvidersIdColumns : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         /// <summary>
         /// Reverts the migration by dropping the ProvidersId column from each of the forty-four
         /// tables. Any provider references stored in those columns are lost for good, and running

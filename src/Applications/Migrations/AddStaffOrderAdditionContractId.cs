@@ -8,5 +8,9 @@ namespace Applications.Migrations
     [Migration("20210814084641_wq_1628930764")]
     public partial class AddStaffOrderAdditionContractId : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

@@ -8,5 +8,9 @@ namespace Applications.Migrations
     [Migration("20210830024519_wq_1630291505")]
     public partial class AddStaffOrderTouchColumns2 : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

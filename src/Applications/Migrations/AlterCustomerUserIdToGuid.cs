@@ -9,5 +9,9 @@ namespace Applications.Migrations
     [Migration("20211202011254_dev-1638407534000-6")]
     public partial class AlterCustomerUserIdToGuid : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

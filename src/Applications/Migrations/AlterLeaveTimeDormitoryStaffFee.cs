@@ -12,5 +12,10 @@ namespace Applications.Migrations
         public AlterLeaveTimeDormitoryStaffFee()
         {
         }
+
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

@@ -11,5 +11,9 @@ namespace Applications.Migrations
     [Migration("20210915024746_163167394954C")]
     public partial class AppletClickTableMigration : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

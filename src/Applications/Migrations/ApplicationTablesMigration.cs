@@ -9,5 +9,9 @@ namespace Applications.Migrations
     [Migration("20210702025445_79")]
     public partial class ApplicationTablesMigration : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

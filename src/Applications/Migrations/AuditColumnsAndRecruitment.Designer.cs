@@ -13,5 +13,10 @@ namespace Applications.Migrations
         public AuditColumnsAndRecruitment()
         {
         }
+
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

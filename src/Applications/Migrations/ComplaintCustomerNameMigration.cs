@@ -7,8 +7,13 @@ namespace Applications.Migrations
     [Migration("20210813065459_wq_1628837673")]
     public partial class ComplaintCustomerNameMigration : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         /// <summary>
-        /// Only Down is defined, so rolling back re-adds the column; existing rows get NULL because
+        /// Only Down holds operations here: rolling back re-adds the column; existing rows get NULL because
         /// it is nullable, with no data restored.
         /// </summary>
         protected override void Down(MigrationBuilder migrationBuilder)

@@ -9,7 +9,7 @@ namespace Applications.Migrations
     /// </summary>
     [DbContext(typeof(OMDbContext))]
     [Migration("20210605072931_65")]
-    public class CreateAccommodationTables : Migration
+    public partial class CreateAccommodationTables : Migration
     {
     }
 }

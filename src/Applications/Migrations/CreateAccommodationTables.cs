@@ -5,6 +5,11 @@ namespace Applications.Migrations
 {
     public partial class CreateAccommodationTables : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         /// <summary>
         /// Rolling back deletes all five tables and every row in them.
         /// </summary>

@@ -5,6 +5,9 @@ namespace Applications.Migrations
 {
     public partial class CreateEntityTables : Migration
     {
-
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

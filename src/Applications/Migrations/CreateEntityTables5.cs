@@ -6,6 +6,11 @@ namespace Applications.Migrations
 {
     public partial class CreateEntityTables5 : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         /// <summary>
         /// Rolling back drops all five tables outright, so any rows stored in them are lost.
         /// </summary>

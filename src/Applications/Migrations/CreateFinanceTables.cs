@@ -4,6 +4,11 @@ namespace Applications.Migrations
 {
     public partial class CreateFinanceTables : global::Microsoft.EntityFrameworkCore.Migrations.Migration
     {
+        protected override void Up(global::Microsoft.EntityFrameworkCore.Migrations.MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         /// <inheritdoc />
         protected override void Down(global::Microsoft.EntityFrameworkCore.Migrations.MigrationBuilder migrationBuilder)
         {

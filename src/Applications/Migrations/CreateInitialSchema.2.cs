@@ -4,8 +4,6 @@ using RALNOZA.Internal.Service.Db;
 
 namespace Applications.Migrations
 {
-    [DbContext(typeof(OMDbContext))]
-    [Migration("20210825021411_1629709916625C")]
     public partial class CreateInitialSchema : Migration
     {
         /// <summary>

@@ -8,6 +8,11 @@ namespace Applications.Migrations
     [Migration("20210825021411_1629709916625C")]
     public partial class CreateInitialSchema : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         /// <summary>
         /// Rolls back only part of the schema: the user reference column returns to the contractor
         /// name, and the optional contractor name column comes back.

@@ -5,5 +5,9 @@ namespace Applications.Migrations
 {
     public partial class CustomerUserIdGuidDefault : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

@@ -4,6 +4,9 @@ namespace Applications.Migrations
 {
     public partial class EntityTableSchema : Migration
     {
-        
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

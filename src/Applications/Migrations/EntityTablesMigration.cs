@@ -10,5 +10,10 @@ namespace Applications.Migrations
         public EntityTablesMigration()
         {
         }
+
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

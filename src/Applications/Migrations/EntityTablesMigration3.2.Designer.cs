@@ -10,5 +10,9 @@ namespace Applications.Migrations
     [Migration("20210727061424_1627366439")]
     public partial class EntityTablesMigration3 : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

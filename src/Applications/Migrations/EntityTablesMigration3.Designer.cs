@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore;
 using RALNOZA.Internal.Model.Entity;
 
 #nullable disable

@@ -5,5 +5,11 @@ using RALNOZA.Internal.Service.Db;
 
 namespace Applications.Migrations
 {
-    public partial class Init : Migration { }
+    public partial class Init : Migration
+    {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+    }
 }

@@ -4,8 +4,6 @@ using RALNOZA.Internal.Service.Db;
 
 namespace Applications.Migrations
 {
-    [DbContext(typeof(OMDbContext))]
-    [Migration("20210719042214_1626668520")]
     public partial class InitialSchema : Migration
     {
         /// <summary>

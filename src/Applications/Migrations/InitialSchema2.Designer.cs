@@ -8,4 +8,8 @@ namespace Applications.Migrations;
 [Migration("20210726102436_wq_1627295069")]
 public partial class InitialSchema2 : Migration
 {
+    protected override void Up(MigrationBuilder migrationBuilder)
+    {
+        // This migration's Up operations are not in this source.
+    }
 }

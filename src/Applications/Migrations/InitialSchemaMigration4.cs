@@ -9,5 +9,7 @@ namespace Applications.Migrations;
 [DbContext(typeof(RALNOZA.Internal.Service.Db.OMDbContext))]
 [Migration("20210812063147_wq_1628749881")]
 public partial class InitialSchemaMigration4 : Migration { 
- 
+    protected override void Up(MigrationBuilder migrationBuilder) {
+        // This migration's Up operations are not in this source.
+    }
 }

@@ -10,6 +10,11 @@ namespace Applications.Migrations
     [Migration("20210806023022_Lee-1-0-10-2")]
     public partial class Lee10102 : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         /// <summary>
         /// Rollback only restores this column; any values it held are not brought back, so every
         /// existing row gets null.

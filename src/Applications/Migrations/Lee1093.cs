@@ -6,12 +6,15 @@ namespace Applications.Migrations
     using Microsoft.EntityFrameworkCore.Migrations;
 
     using RALNOZA.Base;
-    using RALNOZA.Base.Entity;
     using RALNOZA.Internal.Service.Db;
 
     [DbContext(typeof(OMDbContext))]
     [Migration("20210806075116_Lee-1-0-9-3")]
     public partial class Lee1093 : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

@@ -10,5 +10,9 @@ namespace Applications.Migrations
     /// </summary>
     public partial class Leeexpletbug1 : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

@@ -10,6 +10,11 @@ namespace Applications.Migrations
     public partial class Leetemp1019 : Migration
     {
 
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         protected override void Down(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.AddColumn<string>(

@@ -9,5 +9,9 @@ namespace Applications.Migrations
     [Migration("20211117030731_wq_1637118195")]
     public partial class MakeContractEndTimeNullable : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

@@ -10,5 +10,9 @@ namespace Applications.Migrations
     [Migration("20220223082322_wq_1645604471")]
     public partial class OMDbContextMigration20220223 : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

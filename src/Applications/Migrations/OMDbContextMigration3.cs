@@ -10,5 +10,9 @@ namespace Applications.Migrations
     [Migration("20211214070802_lee-1639465480679-1")]
     public partial class OMDbContextMigration3 : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

@@ -11,5 +11,9 @@ namespace Applications.Migrations
     [Migration("20210831013329_wq_1630373591")]
     public partial class OMDbContextMigration5 : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

@@ -3,4 +3,7 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace Applications.Migrations;
 
 public partial class OmDbContextMigration : Migration {
+    protected override void Up(MigrationBuilder migrationBuilder) {
+        // This migration's Up operations are not in this source.
+    }
 }

@@ -8,5 +8,9 @@ namespace Applications.Migrations
     [Migration("20210814023709_wq_1628908615")]
     public partial class OmDbSchemaMigration : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

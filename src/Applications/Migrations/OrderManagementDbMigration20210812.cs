@@ -7,5 +7,9 @@ namespace Applications.Migrations
     [Migration("20210812033400_wq_1628739193")]
     public partial class OrderManagementDbMigration20210812 : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

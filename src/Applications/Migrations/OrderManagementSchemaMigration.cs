@@ -9,6 +9,9 @@ namespace Applications.Migrations
 {
     public partial class OrderManagementSchemaMigration : Migration
     {
-
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

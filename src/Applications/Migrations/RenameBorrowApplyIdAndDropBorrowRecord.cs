@@ -9,6 +9,11 @@ namespace Applications.Migrations
 {
     public partial class RenameBorrowApplyIdAndDropBorrowRecord : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         #region 重写Down
 
         /// <summary>

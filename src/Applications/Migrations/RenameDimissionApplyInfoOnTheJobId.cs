@@ -6,5 +6,9 @@ namespace Applications.Migrations
 {
     public partial class RenameDimissionApplyInfoOnTheJobId : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

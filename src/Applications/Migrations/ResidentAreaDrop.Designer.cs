@@ -8,6 +8,11 @@ namespace Applications.Migrations
 {
     public partial class ResidentAreaDrop : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         protected override void Down(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.DropTable(

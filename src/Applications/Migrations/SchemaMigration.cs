@@ -10,5 +10,9 @@ namespace Applications.Migrations
     [Migration("20210825022659_1629709916626C")]
     public partial class SchemaMigration : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

@@ -10,6 +10,11 @@ namespace Applications.Migrations
     [Migration("20210823100126_1629709916624C")]
     public partial class SigningServiceProviderColumns : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         protected override void Down(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.RenameColumn(

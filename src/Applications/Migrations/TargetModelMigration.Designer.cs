@@ -10,5 +10,9 @@ namespace Applications.Migrations
     [Migration("20210702090607_1625283185")]
     public partial class TargetModelMigration : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

@@ -5,6 +5,11 @@ namespace Applications.Migrations
 {
     public partial class UserRewardSchemaChange : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         /// <summary>
         /// Reverses the schema change: removes the reward, balance and funds-history tables and the
         /// added columns, then restores the earlier columns. Data in the dropped tables and columns

@@ -21,6 +21,7 @@ namespace Applications.Migrations
             migrationBuilder.InsertData(
                 table: "qc_menu",
                 columns: new[] { "Code", "CreateUser", "CreateUserName", "DeleteMark", "DeleteTag", "DeleteUser", "DeleteUserName", "DevStructure", "Icon", "IsDetailed", "Name", "ParentCode", "ProductId", "ProductName", "SortCode", "Type", "Url" },
+                columnTypes: new[] { "nvarchar(max)", "nvarchar(max)", "nvarchar(max)", "bit", "nvarchar(max)", "nvarchar(max)", "nvarchar(max)", "nvarchar(max)", "nvarchar(max)", "bit", "nvarchar(max)", "nvarchar(max)", "nvarchar(max)", "nvarchar(max)", "float", "nvarchar(max)", "nvarchar(max)" },
                 values: new object[,]
                 {
                     { "Store_StoreIEFile", "System", "System", false, "0", null, null, null, "cloudUploadOutline", false, "数据导入导出", "Store_StoreIEFile_Menu", "", null, 1.0, "Menu", "/fstore/import-file/store-import-file/List" },
@@ -36,12 +37,14 @@ namespace Applications.Migrations
             migrationBuilder.DeleteData(
                 table: "qc_menu",
                 keyColumn: "Code",
+                keyColumnType: "nvarchar(max)",
                 keyValue: "Store_StoreIEFile");
 
             // This removes the Page row whose parent was the menu row above.
             migrationBuilder.DeleteData(
                 table: "qc_menu",
                 keyColumn: "Code",
+                keyColumnType: "nvarchar(max)",
                 keyValue: "Store_StoreIEFile_ChartPage");
         }
     }

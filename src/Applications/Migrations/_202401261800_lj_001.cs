@@ -10,5 +10,9 @@ namespace Applications.Migrations
     [Migration("20240126100000_202401261800_lj_001")]
     public partial class _202401261800_lj_001 : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

@@ -11,5 +11,9 @@ namespace Applications.Migrations
     [Migration("20240218065444_202402181453_selrora")]
     public partial class _202402181453_selrora : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

@@ -11,5 +11,9 @@ namespace Applications.Migrations
     [Migration("20240228013210_20240228093101_selrora")]
     public partial class _20240228093101_selrora : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

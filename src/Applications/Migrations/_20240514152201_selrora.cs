@@ -13,6 +13,11 @@ namespace Applications.Migrations
     public partial class _20240514152201_selrora : Migration
     {
 
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {

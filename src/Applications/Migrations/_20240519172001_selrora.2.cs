@@ -7,8 +7,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace Applications.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(OMDbContext))]
-    [Migration("20240519092335_20240519172001_selrora")]
     public partial class _20240519172001_selrora : Migration
     {
         /// <inheritdoc />

@@ -10,6 +10,11 @@ namespace Applications.Migrations
     [Migration("20240805063148_20240805133301_selrora")]
     public partial class _20240805133301_selrora : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {

@@ -1,6 +1,5 @@
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
-using RALNOZA.Internal.Model.Db;
 using RALNOZA.Internal.Service.Db;
 
 #nullable disable

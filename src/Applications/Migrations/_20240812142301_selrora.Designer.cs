@@ -10,4 +10,9 @@ public partial class _20240812142301_selrora : Migration
     {
      
     }
+
+    protected override void Up(MigrationBuilder migrationBuilder)
+    {
+        // This migration's Up operations are not in this source.
+    }
 }

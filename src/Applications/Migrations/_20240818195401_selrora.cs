@@ -11,5 +11,9 @@ namespace Applications.Migrations
     [Migration("20240818115545_20240818195401_selrora")]
     public partial class _20240818195401_selrora : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

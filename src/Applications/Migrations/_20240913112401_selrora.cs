@@ -24,5 +24,9 @@ namespace Applications.Migrations
             
         }
 
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

@@ -11,5 +11,9 @@ namespace Applications.Migrations
     [Migration("20241007072043_20241007151601_selrora")]
     public partial class _20241007151601_selrora : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

@@ -7,6 +7,11 @@ namespace Applications.Migrations
     /// <inheritdoc />
     public partial class _20241012113201_selrora : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {

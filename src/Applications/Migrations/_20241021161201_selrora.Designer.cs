@@ -13,5 +13,9 @@ namespace Applications.Migrations
     [Migration("20241021081306_20241021161201_selrora")]
     public partial class _20241021161201_selrora : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

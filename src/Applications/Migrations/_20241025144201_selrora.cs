@@ -14,5 +14,9 @@ namespace Applications.Migrations
     [Migration("20241025064312_20241025144201_selrora")]
     public partial class _20241025144201_selrora : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

@@ -11,5 +11,9 @@ namespace Applications.Migrations
     [Migration("20241106070620_20241106144501_selrora")]
     public partial class _20241106144501_selrora : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

@@ -15,6 +15,11 @@ namespace Applications.Migrations
     [Migration("20210702022056_dev_79")]
     public partial class dev_79 : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         /// <summary>
         /// Runs when the database is migrated back past this migration; every row in the dropped
         /// link tables is discarded, not kept.

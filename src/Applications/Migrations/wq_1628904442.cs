@@ -9,6 +9,9 @@ namespace Applications.Migrations
     [Migration("20210814012746_wq_1628904442")]
     public partial class wq_1628904442 : Migration
     {
-
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

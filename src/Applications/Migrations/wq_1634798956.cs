@@ -9,5 +9,9 @@ namespace Applications.Migrations
     [Migration("20211021064926_wq_1634798956")]
     public partial class wq_1634798956 : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

@@ -8,6 +8,11 @@ namespace Applications.Migrations
     [Migration("20211021065307_wq_1634799093")]
     public partial class wq_1634799093 : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
+
         /// <summary>
         /// Rolling back re-adds LocationId; any values held before the column was dropped are not
         /// restored, so every existing row gets null.

@@ -11,5 +11,9 @@ namespace Applications.Migrations
     [Migration("20211028023910_wq_1635388743")]
     public partial class wq_1635388743 : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }

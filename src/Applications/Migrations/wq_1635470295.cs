@@ -10,7 +10,10 @@ namespace Applications.Migrations
     [Migration("20211029011824_wq_1635470295")]
     public partial class wq_1635470295 : Migration
     {
-
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // This migration's Up operations are not in this source.
+        }
     }
 }
 #pragma warning restore 1591

@@ -4,8 +4,6 @@ using RALNOZA.Internal.Service.Db;
 
 namespace Applications.Migrations
 {
-    [DbContext(typeof(OMDbContext))]
-    [Migration("20210703014550_wq_81")]
     public partial class wq_81 : Microsoft.EntityFrameworkCore.Migrations.Migration
     {
         /// <summary>

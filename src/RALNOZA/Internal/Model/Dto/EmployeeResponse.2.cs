@@ -5,7 +5,7 @@ using RALNOZA.Utils;
 
 namespace RALNOZA.Internal.Model.Dto;
 
-public class EmployeeResponse: IIdCard, IBankInfoById, IEmergencyContactById
+public partial class EmployeeResponse: IIdCard, IBankInfoById, IEmergencyContactById
 {
     /// <summary>
     /// 员工ID
@@ -46,28 +46,6 @@ public class EmployeeResponse: IIdCard, IBankInfoById, IEmergencyContactById
     /// 资料是否收集完成
     /// </summary>
     public CollectStatus? CollectStatus { get; set; }
-
-    /// <summary>
-    /// 银行卡信息
-    /// </summary>
-    public BankInfos BankData
-    {
-        // Returns null whenever BankInfo is missing, even if a change request exists. Card number
-        // and bank name come from ChangeBankCardInfo when present, otherwise from BankInfo. City
-        // always comes from BankInfo.
-        get
-        {
-            if (BankInfo == null) return default;
-            return new BankInfos
-            {
-                BankCard = ChangeBankCardInfo != null ? ChangeBankCardInfo.BankCard : BankInfo.BankCard,
-                BankName = ChangeBankCardInfo != null ? ChangeBankCardInfo.BankName : BankInfo.BankName,
-                ChangeBankCard = ChangeBankCardInfo?.ChangeBankCard,
-                ChangeBankName = ChangeBankCardInfo?.ChangeBankName,
-                City = BankInfo.AccountCity,
-            };
-        }
-    }
 
     /// <summary>
     /// 紧急联系人信息

@@ -6,7 +6,7 @@ using RALNOZA.Utils;
 namespace RALNOZA.Internal.Model.Dto;
 
 // 节点状态列表响应前端
-public class NodeStatListResponse<T>:BaseEntity,IIdCard, ICustomer, IEvent where T : struct
+public partial class NodeStatListResponse<T>:BaseEntity,IIdCard, ICustomer, IEvent where T : struct
 {
     /// <summary>
     /// 员工姓名
@@ -98,15 +98,6 @@ public class NodeStatListResponse<T>:BaseEntity,IIdCard, ICustomer, IEvent where
     /// </summary>
     [JsonIgnore]
     public EmployeeEvent[] Events { get; set; }
-    
-    /// <summary>
-    /// Returns the event whose EventId equals this row's Id as a string, so EventId must be stored
-    /// in that same string form. Events must be loaded before Event or OperateTime is read. With no
-    /// match, OperateTime is null.
-    /// </summary>
-    [JsonIgnore]
-    public EmployeeEvent Event =>
-        Events.FirstOrDefault( x=> x.EventId ==Id.ToString());
 
     #endregion
 }
@@ -116,7 +107,7 @@ public class NodeStatListResponse<T>:BaseEntity,IIdCard, ICustomer, IEvent where
 /// Reason, operator and time of an action on a node. The meaning of Reason depends on the node, as
 /// listed below.
 /// </summary>
-public class EventRecord
+public partial class EventRecord
 {
     /// <summary>
     /// 未通过原因(面试节点)，积极性不足(邀约节点)，离职备注(离职节点)，备注

@@ -8,8 +8,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// <summary>
     /// 投诉回访
     /// </summary>
-	[Table("ComplaintFollowRecord")]
-	public class ComplaintFollowRecordEntity: AlProvidersEntity
+	public partial class ComplaintFollowRecordEntity: AlProvidersEntity
 	{
         /// <summary>
         /// 投诉Id
@@ -20,12 +19,6 @@ namespace RALNOZA.Internal.Model.Entity
         /// 内容
         /// </summary>
         public string Content { get; set; }
-
-        /// <summary>
-        /// 姓名
-        /// </summary>
-        [NotMapped]
-        public string Surname { get => !string.IsNullOrEmpty(this.ModifyUser?.User?.Surname) ? this.ModifyUser?.User?.Surname : this.CreationUser?.User?.Surname; }
 
         /// <summary>
         /// 时间

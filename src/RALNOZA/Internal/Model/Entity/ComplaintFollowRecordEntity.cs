@@ -6,7 +6,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// 投诉跟进记录表
     /// </summary>
     [Table("ComplaintFollowRecord")]
-    public class ComplaintFollowRecordEntity : AlProvidersEntity
+    public partial class ComplaintFollowRecordEntity : AlProvidersEntity
     {
         /// <summary>
         /// Prefers the last modifier's surname and falls back to the creator when it is null or

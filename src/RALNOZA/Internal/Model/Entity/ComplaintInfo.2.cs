@@ -15,7 +15,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// are stored in the owner's table.
     /// </summary>
     [Owned]
-    public class ComplaintInfo : IIdCard, ICustomer, IComplaintConfig
+    public partial class ComplaintInfo : IIdCard, ICustomer, IComplaintConfig
     {
         /// <summary>
         /// 姓名
@@ -29,30 +29,6 @@ namespace RALNOZA.Internal.Model.Entity
                 return Card is null ? EmployeeName : Card.Name;
             }
         }
-
-        /// <summary>
-        /// 劳务人员
-        /// </summary>
-        [DisplayName("投诉姓名"), MaxLength(50),JsonIgnore]
-        public string EmployeeName { get; set; }
-
-        /// <summary>
-        /// 手机号码
-        /// </summary>
-        [DisplayName("手机号码"), MaxLength(20)]
-        public string Phone { get; set; }
-
-        /// <summary>
-        /// 身份证号
-        /// </summary>
-        [DisplayName("身份证号"), MaxLength(20)]
-        public string IdCardNo { get; set; }
-
-        /// <summary>
-        /// 客户Id
-        /// </summary>
-        [Column("ComplaintInfo_CustomerId"), JsonProperty("customerId")]
-        public Guid? _CustomerId { get; set; }
 
         /// <summary>
         /// 客户名称
@@ -69,22 +45,6 @@ namespace RALNOZA.Internal.Model.Entity
         }
 
         /// <summary>
-        /// 情况说明
-        /// </summary>
-        [DisplayName("情况说明")]
-        public string Content { get; set; }
-
-        /// <summary>
-        /// 照片
-        /// </summary>
-        [DisplayName("照片")]
-        public string Photos { get; set; }
-
-        /// <summary>
-        /// 投诉类型ID
-        /// </summary>
-        public Guid? ComplaintTypeId { get; set; }
-        /// <summary>
         /// 投诉类型
         /// </summary>
         [DisplayName("投诉类型"),NotMapped]
@@ -99,41 +59,11 @@ namespace RALNOZA.Internal.Model.Entity
         }
 
         /// <summary>
-        /// 投诉时间
-        /// </summary>
-        [DisplayName("投诉时间")]
-        public DateTime FeedBackTime { get; set; }
-
-        /// <summary>
         /// 投诉状态
         /// (0:待处理,1:处理中,2:已完结,3:取消投诉)
         /// </summary>
         [DisplayName("投诉状态")]
         public ComplaintStatus Status { get; set; }
-
-        /// <summary>
-        /// 回复内容
-        /// </summary>
-        [DisplayName("回复内容")]
-        public string? HandleResult { get; set; }
-
-        /// <summary>
-        /// 取消投诉时间
-        /// </summary>
-        [DisplayName("取消投诉时间")]
-        public DateTime? CancelTime { get; set; }
-
-        /// <summary>
-        /// 处理人
-        /// </summary>
-        [DisplayName("处理人")]
-        public Guid? Handler { get; set; }
-
-        /// <summary>
-        /// 处理时间
-        /// </summary>
-        [DisplayName("处理时间")]
-        public DateTime? HandleTime { get; set; }
 
         /// <summary>
         /// 派发状态
@@ -142,12 +72,6 @@ namespace RALNOZA.Internal.Model.Entity
         [DisplayName("派发状态"), Required, DefaultValue(AllotStatus.未派发)]
 
         public AllotStatus AllotStatus { get; set; }
-
-        /// <summary>
-        /// 入职企业ID
-        /// </summary>
-        [DisplayName("入职企业ID")]
-        public Guid? EntryCustomerId { get; set; }
 
         /// <summary>
         /// 处理状态
@@ -211,12 +135,6 @@ namespace RALNOZA.Internal.Model.Entity
             }
         }
 
-        /// <summary>
-        /// 入职客户
-        /// </summary>
-        [NotMapped,JsonIgnore]
-        public CustomerDto? EntryCustomer { get; set; }
-
         [NotMapped]
         /// <summary>
         /// 照片数组
@@ -230,24 +148,6 @@ namespace RALNOZA.Internal.Model.Entity
                 return Photos?.Split(",", StringSplitOptions.RemoveEmptyEntries);
             }
         }
-
-        /// <summary>
-        /// 处理人
-        /// </summary>
-        [NotMapped,JsonIgnore]
-        public CreationUser? HandleUser { get; set; }
-
-        /// <summary>
-        /// 身份证信息
-        /// </summary>
-        [NotMapped,JsonIgnore]
-        public IdCard? Card { get; set; }
-
-        /// <summary>
-        /// 客户
-        /// </summary>
-        [NotMapped,JsonIgnore]
-        public CustomerEntity? Customer { get; set; }
 
         /// <summary>
         /// 客户Id
@@ -268,36 +168,6 @@ namespace RALNOZA.Internal.Model.Entity
 
             }
         }
-
-        /// <summary>
-        /// 投诉类型
-        /// </summary>
-        [NotMapped, JsonIgnore]
-        public ComplaintConfigEntity? ComplaintTypeInfo { get; set; }
-
-        /// <summary>
-        /// 处理记录
-        /// </summary>
-        [NotMapped]
-        public ComplaintFollowRecordEntity[]? HandleResults { get; set; }
-
-        /// <summary>
-        /// 回访结束 记录
-        /// </summary>
-        [NotMapped]
-        public ComplaintFollowRecordEntity[]? VisitResults { get; set; }
-
-        /// <summary>
-        /// 是否可以指派
-        /// </summary>
-        [NotMapped]
-        public bool CanAllot { get; set; }
-
-        /// <summary>
-        /// 跟进记录
-        /// </summary>
-        [NotMapped]
-        public ComplaintFollowRecordEntity[]? FollowRecords { get; set; }
 
         /// <summary>
         /// 执行人
@@ -329,12 +199,6 @@ namespace RALNOZA.Internal.Model.Entity
                 Excuter=value.ToJson(false);
             }
         }
-
-        /// <summary>
-        /// 执行人信息
-        /// </summary>
-        [NotMapped,JsonIgnore]
-        public CreationUser[]? ExcuteUsers { get; set; }
 
         /// <summary>
         /// The names follow the order of ExcuteUsers, not Excuters. An entry is null when that user

@@ -12,14 +12,8 @@ namespace RALNOZA.Internal.Model.Entity
     /// <summary>
     /// 投诉信息
     /// </summary>
-    [Owned]
-    public class ComplaintInfo : IIdCard, ICustomer, IComplaintConfig
+    public partial class ComplaintInfo : IIdCard, ICustomer, IComplaintConfig
     {
-        /// <summary>
-        /// 姓名
-        /// </summary>
-        public string Name => Card == null ? EmployeeName : Card.Name;
-
         /// <summary>
         /// 投诉姓名
         /// </summary>
@@ -50,13 +44,6 @@ namespace RALNOZA.Internal.Model.Entity
         public Guid? _CustomerId { get; set; }
 
         /// <summary>
-        /// 企业名称
-        /// </summary>
-        [MaxLength(50)]
-        [DisplayName("用工企业")]
-        public string? CustomerName { get => Customer?.Name; }
-
-        /// <summary>
         /// 情况说明
         /// </summary>
         [DisplayName("情况说明")]
@@ -73,12 +60,6 @@ namespace RALNOZA.Internal.Model.Entity
         /// </summary>
         public Guid? ComplaintTypeId { get; set; }
 
-        /// <summary>
-        /// 投诉类型名称
-        /// </summary>
-        [NotMapped]
-        [DisplayName("投诉类型")]
-        public string? ComplaintTypeName => ComplaintTypeInfo?.ComplaintConfigInfo?.CompliantTypeName;
         #region 处理结果
 
         /// <summary>
@@ -86,12 +67,6 @@ namespace RALNOZA.Internal.Model.Entity
         /// </summary>
         [DisplayName("投诉时间")]
         public DateTime FeedBackTime { get; set; }
-
-        /// <summary>
-        /// 投诉状态
-        /// </summary>
-        [DisplayName("投诉状态")]
-        public ComplaintStatus Status { get; set; }
 
         /// <summary>
         /// 回复
@@ -119,61 +94,10 @@ namespace RALNOZA.Internal.Model.Entity
         #endregion
 
         /// <summary>
-        /// 派发状态
-        /// </summary>
-        [DisplayName("派发状态")]
-        [Required]
-        [DefaultValue(0)]
-        public AllotStatus AllotStatus { get; set; }
-
-        /// <summary>
         /// 入职企业ID
         /// </summary>
         [DisplayName("入职企业ID")]
         public Guid? EntryCustomerId { get; set; }
-
-        /// <summary>
-        /// 入职企业名称
-        /// </summary>
-        [NotMapped]
-        public string? EntryCustomerName { get => EntryCustomer?.Customer?.Name; }
-
-        /// <summary>
-        /// 处理状态
-        /// </summary>
-        [DisplayName("处理状态")]
-        [Required]
-        [DefaultValue(0)]
-        public HandleStatus HandleStatus { get; set; }
-
-        /// <summary>
-        /// 回访状态
-        /// </summary>
-        [DisplayName("回访状态")]
-        [Required]
-        [DefaultValue(0)]
-        public VisitStatus VisitStatus { get; set; }
-
-        /// <summary>
-        /// 处理人
-        /// </summary>
-        [NotMapped]
-        public string? HandleName { get => HandleUser?.User?.Surname; }
-
-        /// <summary>
-        /// 执行人
-        /// </summary>
-        [JsonIgnore]
-        [DisplayName("执行人")]
-        public string Excuter { get; set; }
-
-        /// <summary>
-        /// 投诉渠道
-        /// </summary>
-        [DisplayName("投诉渠道")]
-        [Required]
-        [DefaultValue(0)]
-        public Channel Channel { get; set; }
 
         /// <summary>
         /// 入职企业
@@ -182,11 +106,6 @@ namespace RALNOZA.Internal.Model.Entity
         [JsonIgnore]
         public CustomerDto? EntryCustomer { get; set; }
 
-        /// <summary>
-        /// 照片数组
-        /// </summary>
-        [NotMapped]
-        public string[]? PhotoArr => Photos?.Split(',', StringSplitOptions.RemoveEmptyEntries);
         /// <summary>
         /// 处理人
         /// </summary>
@@ -205,13 +124,6 @@ namespace RALNOZA.Internal.Model.Entity
         [NotMapped]
         [JsonIgnore]
         public CustomerEntity? Customer { get; set; }
-        /// <summary>
-        /// 企业ID（企业员工）
-        /// </summary>
-        [NotMapped]
-        [JsonIgnore]
-        public Guid CustomerId { get => _CustomerId ?? Guid.Empty; set { } }
-
         /// <summary>
         /// 投诉类型
         /// </summary>
@@ -245,19 +157,7 @@ namespace RALNOZA.Internal.Model.Entity
         /// 执行人
         /// </summary>
         [NotMapped]
-        public Guid[] Excuters { get { return string.IsNullOrEmpty(Excuter) ? new Guid[0] : Excuter.ToObject<Guid[]>(); } set { if (value == null) Excuter = string.Empty; else Excuter = value.ToJson(); } }
-
-        /// <summary>
-        /// 执行人
-        /// </summary>
-        [NotMapped]
         [JsonIgnore]
         public CreationUser[] ExcuteUsers { get; set; }
-
-        /// <summary>
-        /// 执行人
-        /// </summary>
-        [NotMapped]
-        public string[] ExcuterNames => ExcuteUsers == null ? new string[0] : ExcuteUsers.Select(s => s.User?.Surname).ToArray();
     }
 }

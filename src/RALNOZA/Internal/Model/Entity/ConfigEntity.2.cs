@@ -2,8 +2,7 @@ using System;
 
 namespace RALNOZA.Internal.Model.Entity;
 
-[Table("Config")]
-public class ConfigEntity : AlProvidersEntity
+public partial class ConfigEntity : AlProvidersEntity
 {
     /// <summary>
     /// 类型
@@ -49,34 +48,7 @@ public class ConfigEntity : AlProvidersEntity
     [NotMapped]
     public string[] Names => Users?.Select(t => t.User?.Surname).ToArray();
 
-    /// <summary>
-    /// Wraps each id parsed from Value in a UserDto that has only UserId set. User stays null here,
-    /// so Names yields null entries until User is filled.
-    /// </summary>
-    [NotMapped]
-    [Newtonsoft.Json.JsonIgnore]
-    public UserDto[] Users
-    {
-        get
-        {
-            // The first non-empty result is kept in _Users and returned on every later read, even
-            // if Value changes afterwards.
-            if (!_Users.IsNullOrEmpty()) return _Users;
-            // A null Value, or one holding no ids, gives null rather than an empty array.
-            if (Values.IsNullOrEmpty()) return null;
-            var res = Values.Select(v => new UserDto { UserId = v }).ToArray();
-            _Users = res;
-            return _Users;
-        }
-    }
-
     [NotMapped]
     [Newtonsoft.Json.JsonIgnore]
     private UserDto[] _Users { get; set; }
-}
-
-public class UserDto : IUsers
-{
-    public Guid? UserId { get; set; }
-    public UsersDto User { get; set; }
 }

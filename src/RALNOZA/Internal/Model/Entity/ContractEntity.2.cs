@@ -4,9 +4,7 @@ namespace RALNOZA.Internal.Model.Entity;
 /// The composite index leads with CustomerId, so it serves filters on the customer alone or on the
 /// customer together with the status.
 /// </summary>
-[Table("Contract")]
-[Index(nameof(CustomerId), nameof(ContractStatus))]
-public class ContractEntity : FullEntity, IDataChangeLogs, IUsers, ICompany, IProviders
+public partial class ContractEntity : FullEntity, IDataChangeLogs, IUsers, ICompany, IProviders
 {
     /// <summary>
     /// This has no Required attribute and is not nullable, so an unset value stays Guid.Empty.

@@ -6,8 +6,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// <summary>
     /// 合同记录
     /// </summary>
-    [Table(nameof(ContractLogs))]
-    public class ContractLogsEntity : AlProvidersEntity
+    public partial class ContractLogsEntity : AlProvidersEntity
     {
         /// <summary>
         /// 姓名

@@ -8,8 +8,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// <summary>
     /// 合同平台
     /// </summary>
-    [Table(nameof(ContractPlatform))]
-    public class ContractPlatformEntity: BaseEntity
+    public partial class ContractPlatformEntity: BaseEntity
     {
         /// <summary>
         /// 平台名称

@@ -2,15 +2,13 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel;
 using System;
-using RALNOZA.Internal.Info.Store;
 
 namespace RALNOZA.Internal.Model.Entity
 {
     /// <summary>
     /// 客户联系人信息
     /// </summary>
-    [Table(nameof(CustomerContact))]
-    public class CustomerContactEntity : AlProvidersEntity
+    public partial class CustomerContactEntity : AlProvidersEntity
     {
         /// <summary>
         /// 客户ID

@@ -13,9 +13,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// <summary>
     /// 客户
     /// </summary>
-    [Table(nameof(Customer))]
-    [Index(nameof(Name), nameof(CustomerStatus))]
-    public class CustomerEntity : AlProvidersEntity, IUsers, IResident
+    public partial class CustomerEntity : AlProvidersEntity, IUsers, IResident
     {
         /// <summary>
         /// 客户编号
@@ -163,16 +161,6 @@ namespace RALNOZA.Internal.Model.Entity
         /// </summary>
         [ChangeTracking("客户状态")]
         public string CustomerStatusName { get { return CustomerStatus.ToString(); } }
-
-        /// <summary>
-        /// 客户等级类型
-        /// </summary>
-        public LevelTypeEnum? LevelType { get; set; } = LevelTypeEnum.一手单;
-
-        /// <summary>
-        /// 客户类型
-        /// </summary>
-        public CustomerType CustomerType { get; set; } = CustomerType.CRM;
 
         /// <summary>
         /// 省
@@ -345,11 +333,5 @@ namespace RALNOZA.Internal.Model.Entity
         /// </summary>
         [NotMapped]
         public UsersDto[]? FollowUser { get; set; }
-
-        /// <summary>
-        /// 发薪日(新) 后台系统佣金管理页面使用
-        /// </summary>
-        [NotMapped]
-        public string GrantSalary { get { return SalaryDays == 0 ? " " : $"每月{SalaryDays}号"; } }
     }
 }

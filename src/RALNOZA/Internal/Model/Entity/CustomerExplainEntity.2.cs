@@ -3,15 +3,13 @@ using RALNOZA.Utils;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using System.Text.Json.Serialization;
 
 namespace RALNOZA.Internal.Model.Entity
 {
-    [Table("CustomerExplain")]
     /// <summary>
     /// 面试说明扩展
     /// </summary>
-    public class CustomerExplainEntity : AlProvidersEntity
+    public partial class CustomerExplainEntity : AlProvidersEntity
     {
         /// <summary>
         /// Owned type, so its columns are stored in the CustomerExplain table rather than a

@@ -5,10 +5,6 @@ namespace RALNOZA.Internal.Model.Entity;
 /// its own.
 /// </summary>
 [Table("CustomerExplain")]
-public class CustomerExplainEntity : AlProvidersEntity
+public partial class CustomerExplainEntity : AlProvidersEntity
 {
-    /// <summary>
-    /// 客户默认的基础信息
-    /// </summary>
-    public CustomerExplainInfo CustomerExplainInfo { get; set; }
 }

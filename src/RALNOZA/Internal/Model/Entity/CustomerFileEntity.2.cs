@@ -10,11 +10,10 @@ namespace RALNOZA.Internal.Model.Entity
     /// Maps to the CustomerPicture table even though the class is named for files; FileType tells
     /// pictures and videos apart.
     /// </summary>
-    [Table("CustomerPicture")]
     /// <summary>
     /// 企业照片，视频
     /// </summary>
-    public class CustomerFileEntity : AlProvidersEntity
+    public partial class CustomerFileEntity : AlProvidersEntity
     {
         /// <summary>
         /// Format string for the cache key; the Id is filled into {0} with string.Format.

@@ -9,7 +9,7 @@ namespace RALNOZA.Internal.Model.Entity;
 /// 企业周期-人员总数实体
 /// </summary>
 [Table("CustomerUser")]
-public class CustomerUserEntity : AlProvidersEntity, IUsers
+public partial class CustomerUserEntity : AlProvidersEntity, IUsers
 {
     /// <summary>
     /// Links a user to a customer. User is filled after loading.
@@ -17,7 +17,4 @@ public class CustomerUserEntity : AlProvidersEntity, IUsers
     public Guid? UserId { get; set; }
 
     public Guid CustomerId { get; set; }
-
-    [NotMapped]
-    public UsersDto User { get; set; }
 }

@@ -8,11 +8,8 @@ namespace RALNOZA.Internal.Model.Entity
     /// <summary>
     /// Links a customer to an optional user account.
     /// </summary>
-    [Table("CustomerUser")]
-    public class CustomerUserEntity : AlProvidersEntity, IUsers
+    public partial class CustomerUserEntity : AlProvidersEntity, IUsers
     {
-        public Guid? UserId { get; set; }
-        public Guid CustomerId { get; set; }
         /// <summary>
         /// Not stored; only UserId is persisted.
         /// </summary>

@@ -11,7 +11,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// 人员数据流
     /// </summary>
     [Table("DataFlow")]
-    public class DataFlowEntity : AlProvidersEntity
+    public partial class DataFlowEntity : AlProvidersEntity
     {
         /// <summary>
         /// 设置ID号
@@ -33,7 +33,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// the enum.
     /// </summary>
     [Owned]
-    public class DataFlowInfo
+    public partial class DataFlowInfo
     {
         /// <summary>
         /// 身份证号
@@ -53,12 +53,6 @@ namespace RALNOZA.Internal.Model.Entity
         [DisplayName("客户Id")]
         [Required(ErrorMessage = "客户Id必填")]
         public Guid CustomerId { get; set; }
-        /// <summary>
-        /// 0：正式工、1：派遣工
-        /// </summary>
-        [DisplayName("0：正式工、1：派遣工")]
-        [Required(ErrorMessage = "0：正式工、1：派遣工必填")]
-        public ContractType ContractType { get; set; }
         /// <summary>
         ///  招募中心
         /// </summary>
@@ -83,21 +77,6 @@ namespace RALNOZA.Internal.Model.Entity
         /// </summary>
         [DisplayName("原因")]
         public string Reason { get; set; }
-
-        [DisplayName("备注")]
-        public string Remark { get; set; }
-
-        /// <summary>
-        /// 合同类型
-        /// </summary>
-        [NotMapped]
-        public string ContractTypeName => this.ContractType.ToString();
-
-        /// <summary>
-        /// 节点名称
-        /// </summary>
-        [NotMapped]
-        public string NodeName => this.NodeId.ToString();
 
     }
 }

@@ -10,7 +10,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// 发车实体
     /// </summary>
     [Table("Departure")]
-    public class DepartureEntity : AlProvidersEntity
+    public partial class DepartureEntity : AlProvidersEntity
     {
         /// <summary>
         /// Owned type, so every DepartureInfo field is a column of the Departure row.
@@ -25,7 +25,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// never stored.
     /// </summary>
     [Owned]
-    public class DepartureInfo
+    public partial class DepartureInfo
     {
         /// <summary>
         /// 车牌号
@@ -34,12 +34,6 @@ namespace RALNOZA.Internal.Model.Entity
         [Required(ErrorMessage = "车牌号必填")]
         [MaxLength(15)]
         public string LicensePlate { get; set; }
-
-        /// <summary>
-        /// 预计发车
-        /// </summary>
-        [DisplayName("预计发车人数")]
-        public int ExpectedNumber { get; set; }
 
         /// <summary>
         ///  发车时间
@@ -110,12 +104,6 @@ namespace RALNOZA.Internal.Model.Entity
         [DisplayName("0：待发车，1：已发车")]
         [Required(ErrorMessage = "0：待发车，1：已发车必填")]
         public DepartureStatus Status { get; set; }
-
-        /// <summary>
-        /// 状态名称
-        /// </summary>
-        [NotMapped]
-        public string StatusName => Status.ToString();
 
         /// <summary>
         /// 发车类型名称

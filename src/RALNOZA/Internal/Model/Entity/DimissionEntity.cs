@@ -9,19 +9,15 @@ namespace RALNOZA.Internal.Model.Entity
     /// 离职
     /// </summary>
     [Table("Dimission")]
-    public class DimissionEntity : AlProvidersEntity
+    public partial class DimissionEntity : AlProvidersEntity
     {
-        /// <summary>
-        /// 门店在职人员离职
-        /// </summary>
-        public DimissionInfo DimissionInfo { get; set; }
     }
 
     /// <summary>
     /// 离职办理
     /// </summary>
     [Owned]
-    public class DimissionInfo
+    public partial class DimissionInfo
     {
         /// <summary>
         /// 离职前在职信息Id

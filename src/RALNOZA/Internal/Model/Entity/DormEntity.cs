@@ -11,19 +11,15 @@ namespace RALNOZA.Internal.Model.Entity
     /// 宿舍
     /// </summary>
     [Table("Dorm")]
-    public class DormEntity : AlProvidersEntity
+    public partial class DormEntity : AlProvidersEntity
     {
-        /// <summary>
-        /// 宿舍信息
-        /// </summary>
-        public DormInfo DormInfo { get; set; }
     }
 
     /// <summary>
     /// 宿舍
     /// </summary>
     [Owned]
-    public class DormInfo
+    public partial class DormInfo
     {
         /// <summary>
         /// 宿舍名称

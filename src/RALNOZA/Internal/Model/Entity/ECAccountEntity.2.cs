@@ -6,8 +6,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace RALNOZA.Internal.Model.Entity
 {
-    [Table("ECAccount")]
-    public class ECAccountEntity : BaseEntity
+    public partial class ECAccountEntity : BaseEntity
     {
         /// <summary>
         /// 身份证号
@@ -28,10 +27,6 @@ namespace RALNOZA.Internal.Model.Entity
         /// </summary>
         [MaxLength(50)]
         public string? OpenId { get; set; }
-        /// <summary>
-        /// 账户类型
-        /// </summary>
-        public ECAccountType AccountType { get; set; }
 
     }
 }

@@ -6,8 +6,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace RALNOZA.Internal.Model.Entity
 {
-    [Table("ECCertification")]
-    public class ECCertificationEntity : BaseEntity
+    public partial class ECCertificationEntity : BaseEntity
     {
 
         /// <summary>
@@ -29,15 +28,5 @@ namespace RALNOZA.Internal.Model.Entity
         /// 个人身份H5认证地址
         /// </summary>
         public string CertUrl { get; set; }
-        /// <summary>
-        /// 实名认证状态
-        /// 401:未认证、402:待认证、403:认证失败、400:认证成功
-        /// </summary>
-        public CertStatus TaskStatus { get; set; }
-        /// <summary>
-        /// 认证方式
-        /// </summary>
-        [JsonIgnore]
-        public ApplyCertStatus ApplyCertStatus { get; set; }
     }
 }

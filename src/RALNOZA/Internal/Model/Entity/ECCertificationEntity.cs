@@ -10,31 +10,8 @@ namespace RALNOZA.Internal.Model.Entity
     /// 灵云注册的个人认证表
     /// </summary>
     [Table("ECCertification")]
-    public class ECCertificationEntity : BaseEntity
+    public partial class ECCertificationEntity : BaseEntity
     {
-        /// <summary>
-        /// 创建者Id
-        /// </summary>
-        [MaxLength(50)]
-        public string IdCardNo { get; set; }
-
-        /// <summary>
-        /// 账户Id
-        /// </summary>
-        [MaxLength(32)]
-        public string AccountId { get; set; }
-
-        /// <summary>
-        /// 认证Id
-        /// </summary>
-        [MaxLength(32)]
-        public string CertificationId { get; set; }
-
-        /// <summary>
-        /// 认证图片、人脸识别后返回的img64，
-        /// </summary>
-        public string CertUrl { get; set; }
-
         /// <summary>
         /// 任务状态
         ///  SmsSendSuccess 创建成功，短信发送成功,

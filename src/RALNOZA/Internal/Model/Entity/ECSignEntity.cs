@@ -11,13 +11,8 @@ namespace RALNOZA.Internal.Model.Entity
     /// 灵云注册的签署表
     /// </summary>
     [Table("ECSign")]
-    public class ECSignEntity : BaseEntity, IProviders
+    public partial class ECSignEntity : BaseEntity, IProviders
     {
-        /// <summary>
-        /// 创建者Id
-        /// </summary>
-        [MaxLength(50)]
-        public string IdCardNo { get; set; }
         /// <summary>
         /// 个人承包商Id
         /// </summary>
@@ -33,10 +28,6 @@ namespace RALNOZA.Internal.Model.Entity
         [MaxLength(32)]
         public string SignatureId { get; set; }
         /// <summary>
-        /// 模板Id
-        /// </summary>
-        public Guid TemplateId { get; set; }
-        /// <summary>
         /// 合同Id
         /// </summary>
         [MaxLength(32)]
@@ -49,10 +40,6 @@ namespace RALNOZA.Internal.Model.Entity
         /// 签署完成合同Url
         /// </summary>
         public string DocumentUrl { get; set; }
-        /// <summary>
-        /// 状态 合同签署状态 未签署，签署完成
-        /// </summary>
-        public SignStatus Status { get; set; }
         /// <summary>
         /// 状态 签署同步数据库状态 true 已回填，false 未回填
         /// </summary>

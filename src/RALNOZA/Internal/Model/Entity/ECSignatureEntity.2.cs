@@ -6,8 +6,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace RALNOZA.Internal.Model.Entity
 {
-    [Table("ECSignature")]
-    public class ECSignatureEntity : BaseEntity
+    public partial class ECSignatureEntity : BaseEntity
     {
         /// <summary>
         /// 企业Id

@@ -9,8 +9,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// Contract template per customer and order; SealKeyword and SignKeyword are the text searched
     /// for to place the seal and the signature.
     /// </summary>
-    [Table("ECTemplate")]
-    public class ECTemplateEntity : BaseEntity, IProviders
+    public partial class ECTemplateEntity : BaseEntity, IProviders
     {
         /// <summary>
         /// 模板ID

@@ -18,25 +18,8 @@ namespace RALNOZA.Internal.Model.Entity
     /// <summary>
     /// 人资库
     /// </summary>
-    public class EmployeeEntity : AlProvidersEntity, IIdCard, ISignUp, IBankCard, IEmergencyContact
+    public partial class EmployeeEntity : AlProvidersEntity, IIdCard, ISignUp, IBankCard, IEmergencyContact
     {
-        /// <summary>
-        /// 身份证号
-        /// </summary>
-        public string IdCardNo { get; set; }
-        /// <summary>
-        /// 招工人姓名
-        /// </summary>
-        [MaxLength(256)]
-        public string Name { get; set; }
-        /// <summary>
-        /// 招工日期
-        /// </summary>
-        public DateTime DateTime { get; set; }
-        /// <summary>
-        /// 面试时间
-        /// </summary>
-        public DateTime InterviewDate { get; set; }
         /// <summary>
         /// 招工状态，参考QC.Utils.EmergencyType,原枚举名 EmergencyType
         /// </summary>
@@ -49,37 +32,6 @@ namespace RALNOZA.Internal.Model.Entity
         /// 采集状态 NotStarted 未开始 InProgress 进行中 Completed 已完成
         /// </summary>
         public CollectStatus? CollectStatus { get; set; }
-
-        /// <summary>
-        /// 门店相关
-        /// </summary>
-        public StoreInfos StoreInfo { get; set; }
-        /// <summary>
-        /// 银行相关
-        /// </summary>
-        public BankInfos BankData { get; set; }
-        /// <summary>
-        /// 紧急联系人
-        /// </summary>
-        public EmergencyInfo EmergencyInfo { get; set; }
-        /// <summary>
-        /// 客户相关
-        /// </summary>
-        public CustomerInfo CustomerInfo { get; set; }
-        /// <summary>
-        /// 离职相关
-        /// </summary>
-        public LeaveInfo LeaveInfo { get; set; }
-        /// <summary>
-        /// 备注
-        /// </summary>
-        public string Remarks { get; set; }
-        /// <summary>
-        /// 所属行
-        /// </summary>
-        [NotMapped]
-        [JsonIgnore]
-        public string Row { get; set; }
         /// <summary>
         /// 性别
         /// </summary>
@@ -92,36 +44,6 @@ namespace RALNOZA.Internal.Model.Entity
                 return this.Card?.Gender.ToString();
             }
         }
-        /// <summary>
-        /// 身份证对象信息
-        /// </summary>
-        [NotMapped]
-        public IdCard Card { get; set; }
-        /// <summary>
-        /// 报名表ID
-        /// </summary>
-        [NotMapped]
-        public Guid? SignUpId { get; set; }
-        /// <summary>
-        /// 报名表
-        /// </summary>
-        [NotMapped]
-        public SignUpEntity SignUp { get; set; }
-        /// <summary>
-        /// 报名表列表
-        /// </summary>
-        [NotMapped]
-        public SignUpEntity[] SignUps { get; set; }
-        /// <summary>
-        /// 银行卡列表
-        /// </summary>
-        [NotMapped]
-        public BankInfo[] BankInfo { get; set; }
-        /// <summary>
-        /// 紧急联系人词典
-        /// </summary>
-        [NotMapped]
-        public EmergencyContactInfo[] EmergencyContactInfo { get; set; }
     }
 
 
@@ -131,41 +53,13 @@ namespace RALNOZA.Internal.Model.Entity
     /// </summary>
     [Owned]
     [Index("BankCard")]
-    public class BankInfos
+    public partial class BankInfos
     {
-        /// <summary>
-        /// 银行名称
-        /// </summary>
-        [DisplayName("银行名称")]
-        [MaxLength(50)]
-        public string BankName { get; set; }
-        /// <summary>
-        /// 银行卡号
-        /// </summary>
-        [DisplayName("银行卡号")]
-        [MaxLength(50)]
-        public string BankCard { get; set; }
-        /// <summary>
-        /// 开户省
-        /// </summary>
-        [DisplayName("开户省")]
-        [MaxLength(50)]
-        public string Province { get; set; }
-        /// <summary>
-        /// 开户市
-        /// </summary>
-        [DisplayName("开户市")]
-        [MaxLength(50)]
-        public string City { get; set; }
-
         /// <summary>
         /// ChangeBankName and ChangeBankCard are NotMapped and only carry a requested new bank and
         /// card number.
         /// </summary>
         [NotMapped]
         public string ChangeBankName { get; set; }
-
-        [NotMapped]
-        public string ChangeBankCard { get; set; }
     }
 }

@@ -13,9 +13,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// <summary>
     /// 人员
     /// </summary>
-    [Table("Employee")]
-    [Index(nameof(IdCardNo), nameof(DateTime), nameof(Status))]
-    public class EmployeeEntity : AlProvidersEntity, IIdCard, ISignUp, IBankCard, IEmergencyContact
+    public partial class EmployeeEntity : AlProvidersEntity, IIdCard, ISignUp, IBankCard, IEmergencyContact
     {
         /// <summary>
         /// 身份证号
@@ -38,20 +36,6 @@ namespace RALNOZA.Internal.Model.Entity
         /// 面试时间
         /// </summary>
         public DateTime InterviewDate { get; set; }
-
-        /// <summary>
-        ///  紧急事项（状态）
-        /// </summary>
-        public EmergencyType Status { get; set; }
-
-        /// <summary>
-        /// 0：否1：是 是否下载体检 
-        /// </summary>
-        public IsImportType? IsImportType { get; set; }
-        /// <summary>
-        /// 信息采集状态
-        /// </summary>
-        public CollectStatus? CollectStatus { get; set; }
 
         /// <summary>
         /// 门店信息
@@ -88,11 +72,6 @@ namespace RALNOZA.Internal.Model.Entity
         [JsonIgnore]
         public string Row { get; set; }
 
-        /// <summary>
-        /// 性别
-        /// </summary>
-        [NotMapped]
-        public string Gender => Card?.Gender.ToString();
         /// <summary>
         /// 用户信息
         /// </summary>
@@ -134,9 +113,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// <summary>
     /// 银行信息
     /// </summary>
-    [Owned]
-    [Index(nameof(BankCard))]
-    public class BankInfos
+    public partial class BankInfos
     {
         /// <summary> 
         /// 银行名称
@@ -163,11 +140,6 @@ namespace RALNOZA.Internal.Model.Entity
         [MaxLength(50)]
         public string City { get; set; }
 
-        /// <summary>
-        ///  修改的银行省份 已修改
-        /// </summary>
-        [NotMapped]
-        public string ChangeBankName { get; set; }
         /// <summary>
         ///  修改的银行卡号 已修改
         /// </summary>

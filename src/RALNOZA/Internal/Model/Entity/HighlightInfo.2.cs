@@ -12,7 +12,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// and not used in new code.
     /// </summary>
     [Owned]
-    public  class HighlightInfo
+    public class HighlightInfo
     {
         /// <summary>
         /// 亮点标签编码

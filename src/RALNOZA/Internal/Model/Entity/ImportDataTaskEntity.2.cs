@@ -11,18 +11,10 @@ namespace RALNOZA.Internal.Model.Entity
     /// order.
     /// </summary>
     [Table("ImportDataTask")]
-    public class ImportDataTaskEntity : BaseEntity, IProviders
+    public partial class ImportDataTaskEntity : BaseEntity, IProviders
     {
         //ID
         public Guid ImportId { get; set; }
-        //下标
-        public int Index { get; set; }
-        //数据
-        public string Data { get; set; }
-        //状态
-        public ImportStatus Status { get; set; }
-        //失败信息
-        public string FailedMsg { get; set; }
         //服务商
         public Guid ProvidersId { get; set; }
     }

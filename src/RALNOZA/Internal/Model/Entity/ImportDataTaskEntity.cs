@@ -9,10 +9,8 @@ namespace RALNOZA.Internal.Model.Entity
     /// Index is a plain int column, not a database index. Data and FailedMsg have no length limit.
     /// ProvidersId satisfies IProviders.
     /// </summary>
-    [System.ComponentModel.DataAnnotations.Schema.Table("ImportDataTask")]
-    public class ImportDataTaskEntity : BaseEntity, IProviders
+    public partial class ImportDataTaskEntity : BaseEntity, IProviders
     {
-        public System.Guid ImportId { get; set; }
         /// <summary>
         /// 索引
         /// </summary>
@@ -29,7 +27,5 @@ namespace RALNOZA.Internal.Model.Entity
         /// 失败信息
         /// </summary>
         public string FailedMsg { get; set; }
-
-        public System.Guid ProvidersId { get; set; }
     }
 }

@@ -10,8 +10,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// Name, Hash, FileName and Path are each capped at 256 characters; Data and FailedMsg are
     /// unbounded. BusinessId stays null when the sheet is not tied to a business record.
     /// </summary>
-    [System.ComponentModel.DataAnnotations.Schema.Table("ImportRecord")]
-    public class ImportRecordEntity : BaseEntity, IProviders
+    public partial class ImportRecordEntity : BaseEntity, IProviders
     {
         /// <summary>
         /// 名称
@@ -45,10 +44,6 @@ namespace RALNOZA.Internal.Model.Entity
         /// 业务Id Excel关联的业务Id 如报名表的
         /// </summary>
         public Guid? BusinessId { get; set; }
-
-        public string Data { get; set; }
-
-        public System.Guid ProvidersId { get; set; }
 
     }
 }

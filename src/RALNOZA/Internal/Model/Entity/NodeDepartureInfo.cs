@@ -17,7 +17,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// </summary>
     [Owned]
     [Index(nameof(IdCardNo), nameof(InterviewDate), nameof(Status))]
-    public class NodeDepartureInfo : IIdCard, INode, ISignUp, ICustomer
+    public partial class NodeDepartureInfo : IIdCard, INode, ISignUp, ICustomer
     {
         /// <summary>
         /// 身份证
@@ -26,12 +26,6 @@ namespace RALNOZA.Internal.Model.Entity
         [Required(ErrorMessage = "身份证必填")]
         [MaxLength(20)]
         public string IdCardNo { get; set; }
-        /// <summary>
-        /// 名称
-        /// </summary>
-        [Required(ErrorMessage = "身份证名称不能为空")]
-        [MaxLength(100)]
-        public string Name { get; set; }
         /// <summary>
         /// 车辆ID
         /// </summary>
@@ -55,11 +49,6 @@ namespace RALNOZA.Internal.Model.Entity
         [Required(ErrorMessage = "面试日期不能为空")]
         public DateTime InterviewDate { get; set; }
         /// <summary>
-        /// 状态
-        /// </summary>
-        [DisplayName(" 0:未处理，1：已上车，2：已处理，")]
-        public NodeDepartureState Status { get; set; }
-        /// <summary>
         /// 派单ID
         /// </summary>
         [DisplayName("派单Id")]
@@ -79,17 +68,6 @@ namespace RALNOZA.Internal.Model.Entity
         [NotMapped]
         public string StatusName => this.Status.ToString();
         [NotMapped]
-        public IdCard Card { get; set; }
-        /// <summary>
-        /// Not stored on this step, unlike receipt and reception.
-        /// </summary>
-        [NotMapped]
-        public Guid? SignUpId { get; set; }
-        [NotMapped]
-        public SignUpEntity SignUp { get; set; }
-        [NotMapped]
         public SignUpEntity[] SignUps { get; set; }
-        [NotMapped]
-        public CustomerEntity Customer { get; set; }
     }
 }

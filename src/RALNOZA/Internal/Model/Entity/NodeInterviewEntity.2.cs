@@ -11,12 +11,8 @@ namespace RALNOZA.Internal.Model.Entity
     /// 节点面试
     /// </summary>
     [Table("NodeInterview")]
-    public class NodeInterviewEntity : AlProvidersEntity
+    public partial class NodeInterviewEntity : AlProvidersEntity
     {
-
-        public NodeInterviewEntity()
-        {
-        }
         /// <summary>
         /// 基本信息
         /// </summary>

@@ -7,8 +7,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace RALNOZA.Internal.Model.Entity
 {
-    [System.ComponentModel.DataAnnotations.Schema.Table("NodeInterview")]
-    public class NodeInterviewEntity : AlProvidersEntity
+    public partial class NodeInterviewEntity : AlProvidersEntity
     {
         /// <summary>
         /// Explicit parameterless constructor; EF Core calls it when reading rows.
@@ -16,8 +15,5 @@ namespace RALNOZA.Internal.Model.Entity
         public NodeInterviewEntity()
         {
         }
-
-        public NodeInterviewInfo NodeInterviewInfo { get; set; }
-
     }
 }

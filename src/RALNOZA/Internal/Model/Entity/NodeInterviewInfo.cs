@@ -14,9 +14,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// [Required] on OrderId, CustomerId and InterviewDate cannot reject default values. New
     /// instances default to ContractType 劳动合同 and InductionStatus 未转.
     /// </summary>
-    [Owned]
-    [Index(nameof(IdCardNo), nameof(InterviewDate), nameof(Status))]
-    public class NodeInterviewInfo : IIdCard, INode, ISignUp, ICustomer
+    public partial class NodeInterviewInfo : IIdCard, INode, ISignUp, ICustomer
     {
         /// <summary>
         /// 姓名
@@ -96,19 +94,13 @@ namespace RALNOZA.Internal.Model.Entity
         /// New instances default to 不需要, though null is still allowed.
         /// </summary>
         public Delivery? Delivery { get; set; } = Utils.Delivery.不需要;
-        [NotMapped]
-        public IdCard Card { get; set; }
         /// <summary>
         /// Not stored on this step.
         /// </summary>
         [NotMapped]
         public Guid? SignUpId { get; set; }
         [NotMapped]
-        public SignUpEntity SignUp { get; set; }
-        [NotMapped]
         public SignUpEntity[] SignUps { get; set; }
-        [NotMapped]
-        public CustomerEntity Customer { get; set; }
         /// <summary>
         /// Not stored; it exists only in memory.
         /// </summary>

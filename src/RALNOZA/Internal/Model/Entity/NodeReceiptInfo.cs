@@ -14,9 +14,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// Unlike those two, SignUpId is a stored column here and may be null. [Required] on the
     /// value-type fields never fails, so Guid.Empty passes.
     /// </summary>
-    [Owned]
-    [Index(nameof(IdCardNo), nameof(InterviewDate), nameof(Status))]
-    public class NodeReceiptInfo : INode, IIdCard, ISignUp, ICustomer
+    public partial class NodeReceiptInfo : INode, IIdCard, ISignUp, ICustomer
     {
         /// <summary>
         /// 姓名
@@ -79,10 +77,6 @@ namespace RALNOZA.Internal.Model.Entity
         [NotMapped]
         public IdCard Card { get; set; }
         [NotMapped]
-        public SignUpEntity SignUp { get; set; }
-        [NotMapped]
         public SignUpEntity[] SignUps { get; set; }
-        [NotMapped]
-        public CustomerEntity Customer { get; set; }
     }
 }

@@ -8,8 +8,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace RALNOZA.Internal.Model.Entity
 {
-    [System.ComponentModel.DataAnnotations.Schema.Table("NodeReception")]
-    public class NodeReceptionEntity : AlProvidersEntity
+    public partial class NodeReceptionEntity : AlProvidersEntity
     {
         /// <summary>
         /// 设置主键Id，使用在认领通知中，认领成功直接使用本地表的主键Id
@@ -21,8 +20,5 @@ namespace RALNOZA.Internal.Model.Entity
             // entity, so call this before adding the entity.
             this.Id = id;
         }
-
-
-        public NodeReceptionInfo NodeReceptionInfo { get; set; }
     }
 }

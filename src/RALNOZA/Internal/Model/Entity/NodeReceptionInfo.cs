@@ -15,7 +15,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// DateTime.Now at construction, so a value never set records when the object was created.
     /// </summary>
     [Owned]
-    public class NodeReceptionInfo : INode, IIdCard, ISignUp, ICustomer
+    public partial class NodeReceptionInfo : INode, IIdCard, ISignUp, ICustomer
     {
         /// <summary>
         /// 姓名
@@ -80,7 +80,5 @@ namespace RALNOZA.Internal.Model.Entity
         public SignUpEntity SignUp { get; set; }
         [NotMapped]
         public SignUpEntity[] SignUps { get; set; }
-        [NotMapped]
-        public CustomerEntity Customer { get; set; }
     }
 }

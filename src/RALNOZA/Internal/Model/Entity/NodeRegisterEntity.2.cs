@@ -7,7 +7,7 @@ namespace RALNOZA.Internal.Model.Entity;
 /// Check-in record. Its details are held in an owned NodeRegisterInfo in the same table.
 /// </summary>
 [Table("NodeRegister")]
-public class NodeRegisterEntity : AlProvidersEntity
+public partial class NodeRegisterEntity : AlProvidersEntity
 {
     public NodeRegisterInfo NodeRegisterInfo { get; set; }
 }

@@ -6,8 +6,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace RALNOZA.Internal.Model.Entity
 {
-    [System.ComponentModel.DataAnnotations.Schema.Table("NodeRegister")]
-    public class NodeRegisterEntity: AlProvidersEntity
+    public partial class NodeRegisterEntity: AlProvidersEntity
     {
         /// <summary>
         /// Explicit parameterless constructor; EF Core calls it when reading rows.
@@ -15,7 +14,5 @@ namespace RALNOZA.Internal.Model.Entity
         public NodeRegisterEntity()
         {
         }
-
-        public NodeRegisterInfo NodeRegisterInfo { get; set; } 
     }
 }

@@ -16,7 +16,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// </summary>
     [Table("Order")]
     [Index(nameof(InterviewDate), nameof(CustomerId), nameof(ContractId))]
-    public class OrderEntity : AlProvidersEntity,IDataChangeLogs,ICustomer,IResident,ICustomerMedia,IUsers
+    public partial class OrderEntity : AlProvidersEntity,IDataChangeLogs,ICustomer,IResident,ICustomerMedia,IUsers
     {
         [DisplayName("客户Id")]
         [ChangeTracking("客户")]
@@ -206,49 +206,6 @@ namespace RALNOZA.Internal.Model.Entity
         [NotMapped]
         [Newtonsoft.Json.JsonIgnore]
         public CustomerEntity Customer { get; set; }
-        /// <summary>
-        /// The checks apply in order: male and female both checked, then MultipleCheck, then a
-        /// single gender. With no flag set the result is an empty string. A missing age prints as
-        /// nothing, e.g. MaleCheck with ages 18 and null gives "男性:18-岁".
-        /// </summary>
-        [NotMapped]
-        public string SexName
-        {
-            get
-            {
-                if (FemaleCheck == true && MaleCheck == true)
-                {
-                    return $"男女限制:男（{MaleStartAge}-{MaleEndAge}岁）女（{FemaleStartAge}-{FemaleEndAge}岁）";
-                }
-                if(MultipleCheck == true)
-                {
-                    return $"男女不限:({MultipleStartAge}-{MultipleEndAge}岁)";
-                }
-                var maleValue = this.MaleCheck == true ? $"男性:{MaleStartAge}-{MaleEndAge}岁" : "";
-                // Only one part can be non-empty here, because the case with both genders checked
-                // already returned above.
-                return maleValue + (this.FemaleCheck == true ? $"女性:({FemaleStartAge}-{FemaleEndAge}岁)" : "");
-            }
-        }
-        /// <summary>
-        /// Uses the same order as SexName. With no flag set it falls back to "女".
-        /// </summary>
-        [NotMapped]
-        public string GenderName
-        {
-            get
-            {
-                if (FemaleCheck == true && MaleCheck == true)
-                {
-                    return "男女限制";
-                }
-                if (MultipleCheck == true)
-                {
-                    return "男女不限";
-                }
-                return MaleCheck == true ? "男" : "女";
-            }
-        }
         [NotMapped]
         public bool IsCopySend { get; set; }
         /// <summary>
@@ -396,16 +353,5 @@ namespace RALNOZA.Internal.Model.Entity
                 return this.SurplusQty > 0;
             }
         }
-    }
-
-    /// <summary>
-    /// OrderId is kept out of JSON. Only the user id and user details are serialized.
-    /// </summary>
-    public class ResidentUser : IUsers
-    {
-        [Newtonsoft.Json.JsonIgnore]
-        public Guid? OrderId { get; set; }
-        public Guid? UserId { get; set; }
-        public UsersDto User { get; set; }
     }
 }

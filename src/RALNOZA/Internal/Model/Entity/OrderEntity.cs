@@ -6,8 +6,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace RALNOZA.Internal.Model.Entity
 {
-    [Table("Order")]
-    [Index(nameof(InterviewDate), nameof(CustomerId), nameof(ContractId))]
     public partial class OrderEntity : AlProvidersEntity, IDataChangeLogs, ICustomer, IResident, ICustomerMedia, IUsers
     {
 
@@ -47,25 +45,6 @@ namespace RALNOZA.Internal.Model.Entity
                     return "男女不限";
                 else
                     return MaleCheck == true ? "男" : "女";
-            }
-        }
-        /// <summary>
-        /// 判断订单类型
-        /// 0.男女都不限制  1.男女限制  2.男限制  3.女限制
-        /// </summary>
-        [NotMapped]
-        public OrderGender OrderGender
-        {
-            get
-            {
-            var sex = (FemaleCheck == true && MaleCheck == true);
-                if (sex)
-                    return OrderGender.SexLimit;
-
-                if (MultipleCheck == true)
-                    return OrderGender.SexNoLimit;
-                else
-                    return FemaleCheck == true ? OrderGender.Female : OrderGender.Male;
             }
         }
     }

@@ -11,7 +11,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// Owned type whose fields are stored as columns of the owning entity.
     /// </summary>
     [Owned]
-    public class OrderInfo
+    public partial class OrderInfo
     {
         /// <summary>
         /// 客户Id

@@ -13,7 +13,6 @@ namespace RALNOZA.Internal.Model.Entity
     /// 员工端订单中信息
     /// 订单列表的contractInfo字段里
     /// </summary>
-    [Owned]
     public partial class StaffOrderInfo : IHighlights, IUsers
     {
         /// <summary>
@@ -37,42 +36,12 @@ namespace RALNOZA.Internal.Model.Entity
         public int? DYOrder { get; set; } = 0;
         [DefaultValue(0)]
         public int? KSOrder { get; set; } = 0;
-        /// <summary>
-        /// 亮点标识
-        /// </summary>
-        [NotMapped, Newtonsoft.Json.JsonIgnore]
-        public bool IsValid
-        {
-            get
-            {
-                // Only published orders that include the staff port are shown to staff.
-                if (IsPublish && Ports.Contains(StaffApplet.Staff))
-                {
-                    // When limited, the order is shown only while the current local time is within
-                    // LimitStartTime to LimitEndTime inclusive.
-                    if (IsLimit && (DateTime.Now >= LimitStartTime && DateTime.Now <= LimitEndTime) == false)
-                    {
-                        return false;
-                    }
-                    if (!IsLimit) { return true; }
-                    return true;
-                }
-                return false;
-            }
-        }
     }
 
     /// <summary>
     /// 存储在订单表的OrderInfo字段中,由阿姨端小程序提交的内容
     /// </summary>
-    [Owned]
     public partial class OrderInfo
     {
-        /// <summary>
-        /// The same rule as the contract text: MultipleCheck overrides the gender checks, and both
-        /// genders checked are joined with no separator.
-        /// </summary>
-        [NotMapped]
-        public string SexName => MultipleCheck == true ? $"男女不限，{MultipleStartAge}-{MultipleEndAge}岁" : (MaleCheck == true ? $"男性，{MaleStartAge}-{MaleEndAge}岁" : "") + (FemaleCheck == true ? $"女性，{FemaleStartAge}-{FemaleEndAge}岁" : "");
     }
 }

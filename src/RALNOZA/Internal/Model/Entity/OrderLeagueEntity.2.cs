@@ -12,7 +12,7 @@ namespace RALNOZA.Internal.Model.Entity;
 /// 联盟绑定订单
 /// </summary>
 [Table("OrderLeague")]
-public class OrderLeagueEntity : AlProvidersEntity
+public partial class OrderLeagueEntity : AlProvidersEntity
 {
     /// <summary>
     /// Link between an alliance and an order, along with its status.

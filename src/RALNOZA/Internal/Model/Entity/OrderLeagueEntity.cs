@@ -9,9 +9,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// <summary>
     /// Stored in the OrderLeague table. The alliance data lives in OrderLeagueInfo.
     /// </summary>
-    [Table("OrderLeague")]
-    public class OrderLeagueEntity : AlProvidersEntity
+    public partial class OrderLeagueEntity : AlProvidersEntity
     {
-        public OrderLeagueInfo OrderLeagueInfo { get; set; }
     }
 }

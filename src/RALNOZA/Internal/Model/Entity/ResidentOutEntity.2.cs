@@ -11,7 +11,7 @@ namespace RALNOZA.Internal.Model.Entity;
 /// 对外联系人
 /// </summary>
 [Table("ResidentOut")]
-public class ResidentOutEntity : AlProvidersEntity
+public partial class ResidentOutEntity : AlProvidersEntity
 {
     /// <summary>
     /// 后勤驻厂联系人

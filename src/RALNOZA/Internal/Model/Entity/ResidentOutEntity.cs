@@ -1,5 +1,4 @@
 using Microsoft.EntityFrameworkCore;
-using RALNOZA.Internal.Model.Other;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
@@ -8,10 +7,8 @@ namespace RALNOZA.Internal.Model.Entity
     /// <summary>
     /// ResidentOutInfo's owned columns are stored in this ResidentOut table.
     /// </summary>
-    [Table("ResidentOut")]
-    public  class ResidentOutEntity : AlProvidersEntity
+    public  partial class ResidentOutEntity : AlProvidersEntity
     {
-        public ResidentOutInfo ResidentOutInfo { get; set; }
         
     }
 }

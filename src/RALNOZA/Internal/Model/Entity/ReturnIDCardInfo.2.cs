@@ -11,7 +11,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// 退证保存表
     /// </summary>
     [Owned]
-    public class ReturnIDCardInfo : ICustomer, ISignUp, IIdCard
+    public partial class ReturnIDCardInfo : ICustomer, ISignUp, IIdCard
     {
         /// <summary>
         /// 身份证Id

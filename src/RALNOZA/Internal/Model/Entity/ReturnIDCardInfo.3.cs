@@ -7,15 +7,8 @@ namespace RALNOZA.Internal.Model.Entity;
 /// <summary>
 /// 退身份证备注信息
 /// </summary>
-public class ReturnIDCardInfo
+public partial class ReturnIDCardInfo
 {
-    /// <summary>
-    /// 身份证号
-    /// </summary>
-    [DisplayName("身份证号")]
-    [MaxLength(18)]
-    public string? IdCardNo { get; set; }
-
     /// <summary>
     /// 姓名（一定有值）
     /// </summary>

@@ -12,7 +12,7 @@ using System.Linq;
 namespace RALNOZA.Internal.Model.Entity
 {
     [Table("Signing")]
-    public class SigningEntity : AlProvidersEntity, ICompany, IUsers
+    public partial class SigningEntity : AlProvidersEntity, ICompany, IUsers
     {
         [Description("签约主体ID")]
         [Required(ErrorMessage ="签约主体Id必填")]
@@ -66,51 +66,6 @@ namespace RALNOZA.Internal.Model.Entity
                 CustomerIds = value.ToJson();
             }
         }
-        /// <summary>
-        /// Names of loaded customers joined with "+", e.g. "A+B"; entries without a Customer are
-        /// skipped, and none gives empty text.
-        /// </summary>
-        [NotMapped]
-        public string CustomersName
-        {
-            get
-            {
-                if (CustomerInfoList.ArrayIsEmpty())
-                {
-                    return string.Empty;
-                }
-                var arr = CustomerInfoList?.Where(s => s.Customer != null).Select(s => s.Customer.Name).ToArray();
-                if (arr.ArrayIsEmpty())
-                {
-                    return string.Empty;
-                }
-                return string.Join("+", arr);
-            }
-        }
-        [NotMapped]
-        [JsonIgnore]
-        CustomerDto[] _CustomerInfoList { get; set; }
-
-        /// <summary>
-        /// Built once from CustomerIdList and cached, so later changes to CustomerIds show only
-        /// after null is assigned here. Never returns null; when CustomerIdList is null nothing is
-        /// cached and each read returns a new empty array.
-        /// </summary>
-        [NotMapped]
-        [JsonIgnore]
-        public CustomerDto[] CustomerInfoList
-        {
-            get
-            {
-                if (_CustomerInfoList == null)
-                {
-                    _CustomerInfoList = CustomerIdList?.Select(r => new CustomerDto { CustomerId = r }).ToArray();
-                }
-
-                return _CustomerInfoList ?? new CustomerDto[] { };
-            }
-            set => _CustomerInfoList = value;
-        }
         [NotMapped]
         public ProvidersInfo ProvidersInfo { get; set; }
         [NotMapped]
@@ -118,26 +73,5 @@ namespace RALNOZA.Internal.Model.Entity
 
         [NotMapped]
         public UsersDto User { get; set; }
-    }
-    /// <summary>
-    /// Owned; its UserId is stored as a column of the Signing table.
-    /// </summary>
-    [Owned]
-    public class Operation : IUsers
-    {
-        public Guid? UserId { get; set; }
-
-        [NotMapped]
-        public UsersDto User { get; set; }
-    }
-    /// <summary>
-    /// Not an entity; both members are NotMapped.
-    /// </summary>
-    public class CustomerDto : ICustomer
-    {
-        [NotMapped]
-        public Guid CustomerId { get; set; }
-        [NotMapped]
-        public CustomerEntity Customer { get; set; }
     }
 }

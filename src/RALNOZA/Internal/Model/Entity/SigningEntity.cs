@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace RALNOZA.Internal.Model.Entity
 {
-    [Table("Signing")]
     public partial class SigningEntity : AlProvidersEntity, ICompany, IUsers
     {
         /// <summary>

@@ -16,7 +16,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// VideoPath and HighlightId.
     /// </summary>
     [Owned]
-    public class StaffOrderInfo: IHighlights, IUsers
+    public partial class StaffOrderInfo: IHighlights, IUsers
     {
         [MaxLength(64)]
         public string? Title { get; set; }
@@ -259,9 +259,6 @@ namespace RALNOZA.Internal.Model.Entity
         [NotMapped]
         public HighlightEntity[] HighlightInfos { get; set; }
 
-        [ChangeTracking("员工价"), DisplayName("员工价")]
-        public string? StaffPrice { get; set; } = "";
-
         /// <summary>
         /// Mirrors Publisher so IUsers consumers resolve the publisher. Assignments are dropped.
         /// </summary>
@@ -290,29 +287,6 @@ namespace RALNOZA.Internal.Model.Entity
 
         [NotMapped]
         public bool Useless { get; set; }
-
-        [DefaultValue(0)]
-
-        public int? WeChatOrder { get; set; } = 0;
-        [DefaultValue(0)]
-
-        public int? DouYinOrder { get; set; } = 0;
-
-        [DefaultValue(0)]
-
-        public int? KuaiShouOrder { get; set; } = 0;
-
-        [DefaultValue(0)]
-
-        public int? WXOrder { get; set; } = 0;
-
-        [DefaultValue(0)]
-
-        public int? DYOrder { get; set; } = 0;
-
-        [DefaultValue(0)]
-
-        public int? KSOrder { get; set; } = 0;
 
         [NotMapped, JsonIgnore]
         public Guid CustomerId { get; set; }

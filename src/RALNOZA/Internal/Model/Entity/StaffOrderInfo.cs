@@ -5,8 +5,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// <summary>
     /// Owned type used by both StaffOrder and StaffOrderAddition rows.
     /// </summary>
-    [Owned]
-    public class StaffOrderInfo
+    public partial class StaffOrderInfo
     {
         public int SignUpCount { get; set; }
     }
