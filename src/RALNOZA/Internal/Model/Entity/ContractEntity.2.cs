@@ -4,7 +4,9 @@ namespace RALNOZA.Internal.Model.Entity;
 /// The composite index leads with CustomerId, so it serves filters on the customer alone or on the
 /// customer together with the status.
 /// </summary>
-public partial class ContractEntity : FullEntity, IDataChangeLogs, IUsers, ICompany, IProviders
+[Table("Contract")]
+[Index(nameof(CustomerId), nameof(ContractStatus))]
+public class ContractEntity : FullEntity, IDataChangeLogs, IUsers, ICompany, IProviders
 {
     /// <summary>
     /// This has no Required attribute and is not nullable, so an unset value stays Guid.Empty.

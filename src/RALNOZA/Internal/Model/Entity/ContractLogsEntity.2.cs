@@ -6,7 +6,8 @@ namespace RALNOZA.Internal.Model.Entity
     /// <summary>
     /// 合同记录
     /// </summary>
-    public partial class ContractLogsEntity : AlProvidersEntity
+    [Table("ContractLogs")]
+    public class ContractLogsEntity : AlProvidersEntity
     {
         /// <summary>
         /// 姓名

@@ -5,6 +5,15 @@ namespace RALNOZA.Internal.Model.Entity;
 /// limit.
 /// </summary>
 [Table("ContractLogs")]
-public partial class ContractLogsEntity : AlProvidersEntity
+public class ContractLogsEntity : AlProvidersEntity
 {
+    [MaxLength(50)]
+    public string Name { get; set; }
+
+    [MaxLength(50)]
+    public string IdCardNo { get; set; }
+    public int Tag { get; set; }
+    public string Url { get; set; }
+    public string Params { get; set; }
+    public string Result { get; set; }
 }

@@ -8,7 +8,8 @@ namespace RALNOZA.Internal.Model.Entity
     /// <summary>
     /// 合同平台
     /// </summary>
-    public partial class ContractPlatformEntity: BaseEntity
+    [Table("ContractPlatform")]
+    public class ContractPlatformEntity: BaseEntity
     {
         /// <summary>
         /// 平台名称

@@ -8,7 +8,8 @@ namespace RALNOZA.Internal.Model.Entity
     /// <summary>
     /// 客户联系人信息
     /// </summary>
-    public partial class CustomerContactEntity : AlProvidersEntity
+    [Table("CustomerContact")]
+    public class CustomerContactEntity : AlProvidersEntity
     {
         /// <summary>
         /// 客户ID

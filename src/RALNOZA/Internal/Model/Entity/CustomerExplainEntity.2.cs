@@ -6,10 +6,11 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace RALNOZA.Internal.Model.Entity
 {
+    [Table("CustomerExplain")]
     /// <summary>
     /// 面试说明扩展
     /// </summary>
-    public partial class CustomerExplainEntity : AlProvidersEntity
+    public class CustomerExplainEntity : AlProvidersEntity
     {
         /// <summary>
         /// Owned type, so its columns are stored in the CustomerExplain table rather than a

@@ -5,6 +5,10 @@ namespace RALNOZA.Internal.Model.Entity;
 /// its own.
 /// </summary>
 [Table("CustomerExplain")]
-public partial class CustomerExplainEntity : AlProvidersEntity
+public class CustomerExplainEntity : AlProvidersEntity
 {
+    /// <summary>
+    /// 客户默认的基础信息
+    /// </summary>
+    public CustomerExplainInfo CustomerExplainInfo { get; set; }
 }

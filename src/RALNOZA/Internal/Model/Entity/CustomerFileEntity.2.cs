@@ -10,10 +10,11 @@ namespace RALNOZA.Internal.Model.Entity
     /// Maps to the CustomerPicture table even though the class is named for files; FileType tells
     /// pictures and videos apart.
     /// </summary>
+    [Table("CustomerPicture")]
     /// <summary>
     /// 企业照片，视频
     /// </summary>
-    public partial class CustomerFileEntity : AlProvidersEntity
+    public class CustomerFileEntity : AlProvidersEntity
     {
         /// <summary>
         /// Format string for the cache key; the Id is filled into {0} with string.Format.

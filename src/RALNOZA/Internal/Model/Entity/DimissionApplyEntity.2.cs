@@ -13,7 +13,8 @@ namespace RALNOZA.Internal.Model.Entity
     /// <summary>
     /// 申请离职 
     /// </summary>
-    public partial class DimissionApplyEntity : AlProvidersEntity
+    [Table("DimissionApply")]
+    public class DimissionApplyEntity : AlProvidersEntity
     {
         /// <summary>
         /// 离职申请

@@ -6,7 +6,8 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace RALNOZA.Internal.Model.Entity
 {
-    public partial class ECSignatureEntity : BaseEntity
+    [Table("ECSignature")]
+    public class ECSignatureEntity : BaseEntity
     {
         /// <summary>
         /// 企业Id

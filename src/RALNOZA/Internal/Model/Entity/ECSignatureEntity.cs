@@ -9,8 +9,34 @@ namespace RALNOZA.Internal.Model.Entity
     /// 灵云注册的企业用印表
     /// </summary>
     [Table("ECSignature")]
-    public partial class ECSignatureEntity : BaseEntity
+    public class ECSignatureEntity : BaseEntity
     {
+        /// <summary>
+        /// 企业Id
+        /// </summary>
+        public Guid CompanyId { get; set; }
+        /// <summary>
+        /// 印章Id
+        /// </summary>
+        [MaxLength(32)]
+        public string SignatureId { get; set; }
+
+        /// <summary>
+        ///  印章url
+        /// </summary>
+        public string Url { get; set; }
+
+        /// <summary>
+        ///  是否默认印章
+        /// </summary>
+        public bool IsDefault { get; set; }
+
+
+        /// <summary>
+        /// 备注
+        /// </summary>
+        public string Remark { get; set; }
+
     }
 
 }

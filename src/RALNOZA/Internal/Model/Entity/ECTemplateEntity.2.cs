@@ -9,7 +9,8 @@ namespace RALNOZA.Internal.Model.Entity
     /// Contract template per customer and order; SealKeyword and SignKeyword are the text searched
     /// for to place the seal and the signature.
     /// </summary>
-    public partial class ECTemplateEntity : BaseEntity, IProviders
+    [Table("ECTemplate")]
+    public class ECTemplateEntity : BaseEntity, IProviders
     {
         /// <summary>
         /// 模板ID
