@@ -18,6 +18,7 @@ namespace RALNOZA.Tests
             using (var context = db.Context(User))
             {
                 context.Car.AddRange(Car("A1"), Car("A2"));
+                context.ECAccount.Add(new ECAccountEntity { AccountId = "acc1" });
                 context.SaveChanges();
             }
             using (var context = db.Context(User))
@@ -30,7 +31,12 @@ namespace RALNOZA.Tests
                     Assert.Equal(User.ProvidersId, c.ProvidersId);
                     Assert.Null(c.LastModificationTime);
                 });
+                var account = context.ECAccount.Single();
+                Assert.NotNull(account.CreationTime);
+                Assert.Equal(User.UserId, account.CreatorId);
+                Assert.Null(account.LastModificationTime);
                 cars[0].CarInfo.ExpectedNumber = 5;
+                account.OpenId = "open1";
                 context.SaveChanges();
             }
             using (var context = db.Context(User))
@@ -39,6 +45,9 @@ namespace RALNOZA.Tests
                 Assert.NotNull(cars[0].LastModificationTime);
                 Assert.Equal(User.UserId, cars[0].LastModifierId);
                 Assert.Null(cars[1].LastModificationTime);
+                var account = context.ECAccount.Single();
+                Assert.NotNull(account.LastModificationTime);
+                Assert.Equal(User.UserId, account.LastModifierId);
             }
         }
 

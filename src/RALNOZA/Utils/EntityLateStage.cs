@@ -18,7 +18,7 @@ namespace RALNOZA.Utils
             var now = DateTime.Now;
             foreach (var entry in entries.ToList())
             {
-                if (entry.Entity is FullEntity entity)
+                if (entry.Entity is BaseEntity entity)
                 {
                     // 只改了拥有类型（XInfo）的列时，实体本身也算修改
                     var state = entry.State == EntityState.Unchanged && entry.References.Any(r => r.TargetEntry != null && r.TargetEntry.Metadata.IsOwned() && r.TargetEntry.State == EntityState.Modified)
@@ -34,12 +34,12 @@ namespace RALNOZA.Utils
                             entity.LastModificationTime = now;
                             entity.LastModifierId = loginUser?.UserId;
                             break;
-                        case EntityState.Deleted:
+                        case EntityState.Deleted when entity is FullEntity full:
                             // 软删除：行保留，其拥有类型的列也保留
                             entry.State = EntityState.Modified;
-                            entity.IsDeleted = true;
-                            entity.DeletionTime = now;
-                            entity.DeleterId = loginUser?.UserId;
+                            full.IsDeleted = true;
+                            full.DeletionTime = now;
+                            full.DeleterId = loginUser?.UserId;
                             foreach (var owned in entry.References.Select(r => r.TargetEntry).Where(t => t != null && t.Metadata.IsOwned() && t.State == EntityState.Deleted))
                                 owned.State = EntityState.Unchanged;
                             break;
