@@ -11,7 +11,7 @@ namespace RALNOZA.Utils
     public static class EntityLateStage
     {
         /// <summary>
-        /// 保存前填写审计字段；删除改为软删除；新增的服务商数据带上登录用户的服务商id
+        /// 保存前填写审计字段；FullEntity 的删除改为软删除；新增的服务商数据带上登录用户的服务商id
         /// </summary>
         public static void LateStage(IEnumerable<EntityEntry> entries, LoginUser loginUser)
         {
