@@ -4,8 +4,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace Applications.Migrations
 {
-    [DbContext(typeof(RALNOZA.Internal.Service.Db.OMDbContext))]
-    [Migration("20210717093508_1626514495")]
     public partial class AddBankCardApproveInfoDateTime : Migration
     {
         /// <summary>
