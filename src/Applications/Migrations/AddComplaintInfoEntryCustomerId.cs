@@ -8,9 +8,7 @@ namespace Applications.Migrations
     /// Binds this migration to OMDbContext, so EF Core applies it only when migrating that
     /// context's database.
     /// </summary>
-    [Microsoft.EntityFrameworkCore.Infrastructure.DbContext(typeof(RALNOZA.Internal.Service.Db.OMDbContext))]
-    [Microsoft.EntityFrameworkCore.Migrations.Migration("20210925072711_wq_1632554822")]
-    public class AddComplaintInfoEntryCustomerId : Microsoft.EntityFrameworkCore.Migrations.Migration
+    public partial class AddComplaintInfoEntryCustomerId : Microsoft.EntityFrameworkCore.Migrations.Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
