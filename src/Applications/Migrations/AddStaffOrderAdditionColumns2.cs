@@ -14,7 +14,7 @@ namespace Applications.Migrations
     /// </summary>
     [DbContext(typeof(OMDbContext))]
     [Migration("20210814031502_wq_1628910891")]
-    public class AddStaffOrderAdditionColumns2 : Migration
+    public partial class AddStaffOrderAdditionColumns2 : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
