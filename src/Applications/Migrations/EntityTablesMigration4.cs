@@ -8,7 +8,7 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 namespace Applications.Migrations {
     [DbContext(typeof(OMDbContext))]
     [Migration("20210806013801_1628213849")]
-    public class EntityTablesMigration4 : Migration {
+    public partial class EntityTablesMigration4 : Migration {
         protected override void Up(MigrationBuilder migrationBuilder) {
             migrationBuilder.DropIndex(
                 name: "IX_Employee_IdCardNo_DateTime",
