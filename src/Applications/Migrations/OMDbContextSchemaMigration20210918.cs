@@ -7,7 +7,7 @@ namespace  Applications.Migrations
 {
     [DbContext(typeof(OMDbContext))]
     [Migration("20210918065722_Dev-1631928642123-3")]
-    public class OMDbContextSchemaMigration20210918 : Migration
+    public partial class OMDbContextSchemaMigration20210918 : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
