@@ -62,6 +62,11 @@ namespace RALNOZA.Tests
             Assert.Equal(new DateTime(2024, 3, 5), job.ContractStartTime);
             Assert.Equal("2024-03-05", job.ContractStartTimeString);
             Assert.Equal("0001-01-01", new DimissionJobInfo { ContractEndTimeString = "" }.ContractEndTimeString);
+
+            // AdminIds parses Admin; a building with no admin has none.
+            var admin = Guid.NewGuid();
+            Assert.Equal(new[] { admin }, new BuildingInfo { Admin = admin + "," }.AdminIds);
+            Assert.Empty(new BuildingInfo().AdminIds);
         }
     }
 }

@@ -63,9 +63,9 @@ namespace RALNOZA.Internal.Model.Entity
             get
             {
                 var Guids = new List<Guid>();
-                // Admin must not be null, and every comma-separated piece must parse as a Guid. An
-                // empty Admin or a trailing comma leaves an empty piece, and reading then throws.
-                Admin.Split(',').ToList().ForEach(x =>
+                // A null or empty Admin yields no ids, and empty pieces are skipped; every other
+                // comma-separated piece must parse as a Guid.
+                (Admin ?? string.Empty).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList().ForEach(x =>
                 {
                     Guids.Add(Guid.Parse(x));
 
