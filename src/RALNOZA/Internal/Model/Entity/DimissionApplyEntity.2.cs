@@ -14,7 +14,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// 申请离职 
     /// </summary>
     [Table("DimissionApply")]
-    public class DimissionApplyEntity : AlProvidersEntity
+    public partial class DimissionApplyEntity : AlProvidersEntity
     {
         /// <summary>
         /// 离职申请
