@@ -8,7 +8,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace RALNOZA.Internal.Model.Entity
 {
     [System.ComponentModel.DataAnnotations.Schema.Table("Highlight")]
-    public class HighlightEntity : AlProvidersEntity, IUsers
+    public partial class HighlightEntity : AlProvidersEntity, IUsers
     {
         public HighlightInfo HighlightInfo { get; set; }
 
