@@ -55,7 +55,6 @@ namespace RALNOZA.Internal.Model.Entity
         /// <summary>
         /// 房型
         /// </summary>
-        [StringLength(50)]
         public RoomType RoomType { get; set; }
 
         /// <summary>
