@@ -10,7 +10,7 @@ namespace RALNOZA.Internal.Model.Entity
     /// Both owned blocks are stored as columns of this StaffOrder table.
     /// </summary>
     [Table("StaffOrder")]
-    public class StaffOrderEntity : AlProvidersEntity
+    public partial class StaffOrderEntity : AlProvidersEntity
     {
         public OrderInfo OrderInfo { get; set; }
         public StaffOrderInfo StaffOrderInfo { get; set; }
