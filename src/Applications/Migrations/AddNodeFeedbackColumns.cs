@@ -13,7 +13,7 @@ namespace Applications.Migrations
     /// </summary>
     [DbContext(typeof(OMDbContext))]
     [Migration("20210819070721_1629356785")]
-    public class AddNodeFeedbackColumns : Migration
+    public partial class AddNodeFeedbackColumns : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {

@@ -5,7 +5,7 @@ namespace Applications.Migrations {
   [DbContext (typeof (OMDbContext))]
   [Migration ("20210727035405_1627357995")]
 
-  public class EntityTableMigration : Migration {
+  public partial class EntityTableMigration : Migration {
     protected override void Up (MigrationBuilder migrationBuilder) {
       // Arguments are column, table, new name; renaming keeps existing row data, unlike dropping
       // and re-adding the column.
