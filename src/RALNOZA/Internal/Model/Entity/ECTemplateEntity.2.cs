@@ -20,12 +20,10 @@ namespace RALNOZA.Internal.Model.Entity
         /// <summary>
         /// 公司Id
         /// </summary>
-        [MaxLength(32)]
         public Guid CustomerId { get; set; }
         /// <summary>
         /// 订单Id
         /// </summary>
-        [MaxLength(32)]
         public Guid OrderId { get; set; }
         /// <summary>
         /// 合同模板

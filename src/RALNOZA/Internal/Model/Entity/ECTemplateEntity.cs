@@ -19,12 +19,10 @@ namespace RALNOZA.Internal.Model.Entity
         /// <summary>
         /// 个人承包商Id
         /// </summary>
-        [MaxLength(32)]
         public Guid CustomerId { get; set; }
         /// <summary>
         /// 主键,订单编号
         /// </summary>
-        [MaxLength(32)]
         public Guid OrderId { get; set; }
         /// <summary>
         /// 模板Url

@@ -29,7 +29,6 @@ namespace RALNOZA.Internal.Model.Entity
         public string BuildingName { get; set; }
         [StringLength(50)]
         public string Name { get; set; }
-        [StringLength(50)]
         public RoomType RoomType { get; set; }
         public SexType Sex { get; set; }
         [StringLength(50)]
