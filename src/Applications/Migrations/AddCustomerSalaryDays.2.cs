@@ -1,8 +1,0 @@
-#nullable disable
-using Microsoft.EntityFrameworkCore.Migrations;
-namespace Applications.Migrations
-{
-	public partial class AddCustomerSalaryDays : Migration
-	{
-	}
-}

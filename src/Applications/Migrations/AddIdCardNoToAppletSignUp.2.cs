@@ -1,8 +1,0 @@
-using Microsoft.EntityFrameworkCore.Migrations;
-
-namespace Applications.Migrations
-{
-    public partial class AddIdCardNoToAppletSignUp : Migration
-    {
-    }
-}
